@@ -203,6 +203,17 @@ namespace IxsaNor
             _SDO_LIST = 0x04,
         }
 
+        /// <summary>
+        /// Kind of the node in nowTreeNode, kept in nowTreeNodeType.
+        /// </summary>
+        enum NODE_TYPE : byte
+        {
+            NODE_GW,
+            NODE_SLAVE,
+            NODE_PDO,
+            NODE_SDO,
+        }
+
         private System.ComponentModel.IContainer components;
         private TabControl tabControl1;
         private TabPage tabPage1;
