@@ -20,7 +20,9 @@ namespace IxsaNor.Tests
 
         public static object Get(object o, string name)
         {
-            return o.GetType().GetField(name, ALL).GetValue(o);
+            Type t = o.GetType();
+            while (t.GetField(name, ALL) == null) t = t.BaseType;
+            return t.GetField(name, ALL).GetValue(o);
         }
 
         public static T Get<T>(object o, string name)
