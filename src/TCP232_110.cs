@@ -656,15 +656,15 @@ namespace IxsaNor
 			
             comboBox_Mode.SelectedIndex = receiveBuffer[readIndex++];			//mode
             comboBox_RType.SelectedIndex = receiveBuffer[readIndex++];		//rip type
-            myuint = (uint)(receiveBuffer[readIndex++]<<8);		
-            myuint |= receiveBuffer[readIndex++];	
+            myuint = receiveBuffer[readIndex++];		
+            myuint |= (uint)(receiveBuffer[readIndex++]<<8);	
             textBox_LPort.Text = myuint.ToString();		//lport
 			textBox_RIp.Text = MyTool.transIpToString(receiveBuffer,readIndex);		//rip
 			readIndex+=4;
-			myInfo = "";
+			myInfo = "";			//each text ends at its first NUL
 			for(int i=0;i<24;i++)
 			{
-				if(receiveBuffer[readIndex++] != 0x00)
+				if(receiveBuffer[readIndex++] != 0x00 && myInfo.Length == i)
 				{
 					byte[] b = new byte[1];
     				b[0] = receiveBuffer[readIndex-1];
@@ -680,19 +680,19 @@ namespace IxsaNor
 			readIndex+=4;
 			readIndex+=4;
 
-			myuint = (uint)(receiveBuffer[readIndex++]<<8);	
-			myuint |= receiveBuffer[readIndex++];
+			myuint = receiveBuffer[readIndex++];	
+			myuint |= (uint)(receiveBuffer[readIndex++]<<8);
 			textBox_RPort.Text = myuint.ToString();
 			readIndex+=2;
 
-			myuint = (uint)(receiveBuffer[readIndex++]<<8);	
-			myuint |= receiveBuffer[readIndex++];
+			myuint = receiveBuffer[readIndex++];	
+			myuint |= (uint)(receiveBuffer[readIndex++]<<8);
 			textBox_HTime.Text = myuint.ToString();	//HTIME
 			
 			myInfo = "";
 			for(int i=0;i<18;i++)
 			{
-				if(receiveBuffer[readIndex++] != 0x00)
+				if(receiveBuffer[readIndex++] != 0x00 && myInfo.Length == i)
 				{
 					byte[] b = new byte[1];
     				b[0] = receiveBuffer[readIndex-1];
@@ -706,7 +706,7 @@ namespace IxsaNor
 			myInfo = "";
 			for(int i=0;i<11;i++)
 			{
-				if(receiveBuffer[readIndex++] != 0x00)
+				if(receiveBuffer[readIndex++] != 0x00 && myInfo.Length == i)
 				{
 					byte[] b = new byte[1];
     				b[0] = receiveBuffer[readIndex-1];
@@ -718,7 +718,7 @@ namespace IxsaNor
 			myInfo = "";
 			for(int i=0;i<11;i++)
 			{
-				if(receiveBuffer[readIndex++] != 0x00)
+				if(receiveBuffer[readIndex++] != 0x00 && myInfo.Length == i)
 				{
 					byte[] b = new byte[1];
     				b[0] = receiveBuffer[readIndex-1];

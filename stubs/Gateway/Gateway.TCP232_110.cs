@@ -6,12 +6,13 @@ namespace Stubs
     public partial class Gateway
     {
         /// <summary>The 156-byte configuration block last written (Cfg) or restored (Recover).</summary>
-        public byte[] Tcp110Block = Tcp110Factory();
+        public byte[] Tcp110Block;
 
-        static byte[] Tcp110Factory()
+        byte[] Tcp110Factory()
         {
             byte[] b = new byte[156];
             b[0] = 0x08;
+            Array.Copy(Mac, 0, b, 2, 6);
             byte[] ip = { 192, 168, 1, 37, 255, 255, 255, 0, 192, 168, 1, 1 };
             Array.Copy(ip, 0, b, 16, 12);
             b[34] = 5000 & 0xFF; b[35] = 5000 >> 8;
@@ -26,6 +27,7 @@ namespace Stubs
         {
             if (req.Length < 14) return null;
             byte command = req[13];
+            if (Tcp110Block == null) Tcp110Block = Tcp110Factory();
             if (command == 0x01) return SearchReply(new[] { Tcp110Block[16], Tcp110Block[17], Tcp110Block[18], Tcp110Block[19] }, Tcp110Block[108], 1);
             if (!IsMine(req, 14)) return null;
             switch (command)
