@@ -1463,6 +1463,7 @@ namespace IxsaNor
 			{
 				return;
 			}
+			dataGridViewChangeFlag = 1;
 
 			uint aiStart = (uint)0x0000;
 			uint aoStart = (uint)0x0400;
@@ -1652,7 +1653,7 @@ namespace IxsaNor
 								((DataGridViewComboBoxCell)dataGridView_Slot.Rows[i].Cells[2]).Items.Add("槽_41");
 								((DataGridViewComboBoxCell)dataGridView_Slot.Rows[i].Cells[2]).Items.Add("槽_49");
 								((DataGridViewComboBoxCell)dataGridView_Slot.Rows[i].Cells[2]).Items.Add("槽_57");
-								((DataGridViewComboBoxCell)dataGridView_Slot.Rows[i].Cells[2]).Value = "槽_0";
+								((DataGridViewComboBoxCell)dataGridView_Slot.Rows[i].Cells[2]).Value = "槽_1";
 							}
 							startAddr = diStart;
 							endAddr = startAddr + 8 - 1;
@@ -1672,6 +1673,7 @@ namespace IxsaNor
 					
 				}				
 			}		
+			dataGridViewChangeFlag = 0;
 		}
 
 		//DataGridView  rows number add or remove
