@@ -1004,6 +1004,7 @@ namespace IxsaNor
 			dataGridViewChangeFlag = 1;
 			for (int i = startSlot-1; i < startSlot + slotNum-1; i++)
 			{
+				dataGridView_Slot.Rows[i].Cells[2].Value = null;
 				type = (uint)receiveBuffer[off++] << 24;
 				type |= (uint)receiveBuffer[off++] << 16;
 				type |= (uint)receiveBuffer[off++] << 8;
@@ -1483,6 +1484,7 @@ namespace IxsaNor
 						//不配置，清空
 						case "None":
 							((DataGridViewComboBoxCell)dataGridView_Slot.Rows[i].Cells[2]).Items.Clear();
+							dataGridView_Slot.Rows[i].Cells[2].Value = null;
 							dataGridView_Slot.Rows[i].Cells[4].Value = "...";
 							dataGridView_Slot.Rows[i].Cells[5].Value = "...";
 							dataGridView_Slot.Rows[i].Cells[6].Value = "...";
@@ -1491,6 +1493,7 @@ namespace IxsaNor
 						//------------------------------------------
 						case "SG-IO_I-8I_D":
 							((DataGridViewComboBoxCell)dataGridView_Slot.Rows[i].Cells[2]).Items.Clear();
+							dataGridView_Slot.Rows[i].Cells[2].Value = null;
 							startAddr = aiStart;
 							endAddr = startAddr + 16 - 1;
 							aiStart += 16;
@@ -1531,6 +1534,7 @@ namespace IxsaNor
 						case "SG-IO_I-8I_V":
 						case "SG-IO_I-8I_mA":
 							((DataGridViewComboBoxCell)dataGridView_Slot.Rows[i].Cells[2]).Items.Clear();
+							dataGridView_Slot.Rows[i].Cells[2].Value = null;
 							startAddr = aiStart;
 							endAddr = startAddr + 8 - 1;
 							aiStart += 8;
@@ -1568,6 +1572,7 @@ namespace IxsaNor
 						//------------------------------------------
 						case "SG-IO_I-4I_mA":
 							((DataGridViewComboBoxCell)dataGridView_Slot.Rows[i].Cells[2]).Items.Clear();
+							dataGridView_Slot.Rows[i].Cells[2].Value = null;
 							startAddr = aiStart;
 							endAddr = startAddr + 4 - 1;
 							aiStart += 4;
@@ -1582,6 +1587,7 @@ namespace IxsaNor
 						//------------------------------------------
 						case "SG-IO_I-3I_PT100":
 							((DataGridViewComboBoxCell)dataGridView_Slot.Rows[i].Cells[2]).Items.Clear();
+							dataGridView_Slot.Rows[i].Cells[2].Value = null;
 							startAddr = aiStart;
 							endAddr = startAddr + 3 - 1;
 							aiStart += 3;
@@ -1596,6 +1602,7 @@ namespace IxsaNor
 						//------------------------------------------
 						case "SG-IO_I-3I_PT1000":
 							((DataGridViewComboBoxCell)dataGridView_Slot.Rows[i].Cells[2]).Items.Clear();
+							dataGridView_Slot.Rows[i].Cells[2].Value = null;
 							startAddr = aiStart;
 							endAddr = startAddr + 3 - 1;
 							aiStart += 3;

@@ -77,6 +77,8 @@ namespace IxsaNor.Tests
         [Fact]
         public void GetShowsTheConfig()
         {
+            SetBoardNum("1");
+            grid.Rows[0].Cells[1].Value = "SG-IO_I-4I_TC";
             SearchAndSelect();
             Assert.Equal(new[] { "获取参数成功" }, Click("button_Get"));
             Assert.Equal(new[] { "00:14:97:0A:0B:0C", "192.168.1.37", "255.255.255.0", "192.168.1.1", "60", "10", "admin", "admin", "3" },
@@ -146,6 +148,10 @@ namespace IxsaNor.Tests
             Assert.Equal(new[] { "SG-IO_I-8I_D||0...15|...|0...7|...", "SG-IO_I-4I_TC|K型热电偶|16...20|...|...|...",
                 "SG-IO_I-8O_NPN|保持输出|...|...|...|8...15", "SG-IO_I-8I_Mon|槽_1|...|...|8...15|..." }, Rows());
             Assert.Equal(new[] { 0, 9, 2, 8 }, grid.Rows.Cast<DataGridViewRow>().Select(r => ((DataGridViewComboBoxCell)r.Cells[2]).Items.Count));
+            grid.Rows[1].Cells[1].Value = "SG-IO_I-8I_D";
+            Assert.Equal("SG-IO_I-8I_D||16...31|...|8...15|...", Rows()[1]);
+            grid.Rows[1].Cells[1].Value = "SG-IO_I-4I_TC";
+            Assert.Equal(9, ((DataGridViewComboBoxCell)grid.Rows[1].Cells[2]).Items.Count);
         }
 
         [Fact]
