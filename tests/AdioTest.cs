@@ -78,7 +78,7 @@ namespace IxsaNor.Tests
         public void GetShowsTheConfig()
         {
             SetBoardNum("1");
-            grid.Rows[0].Cells[1].Value = "SG-IO_I-4I_TC";
+            grid.Rows[0].Cells[1].Value = "SG-IO_I-4I_TC"; // its parameter must not stay on the 8I_D read into row 1
             SearchAndSelect();
             Assert.Equal(new[] { "获取参数成功" }, Click("button_Get"));
             Assert.Equal(new[] { "00:14:97:0A:0B:0C", "192.168.1.37", "255.255.255.0", "192.168.1.1", "60", "10", "admin", "admin", "3" },
