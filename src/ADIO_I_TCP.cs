@@ -1004,6 +1004,7 @@ namespace IxsaNor
 			dataGridViewChangeFlag = 1;
 			for (int i = startSlot-1; i < startSlot + slotNum-1; i++)
 			{
+				dataGridView_Slot.Rows[i].Cells[2].Value = null;
 				type = (uint)receiveBuffer[off++] << 24;
 				type |= (uint)receiveBuffer[off++] << 16;
 				type |= (uint)receiveBuffer[off++] << 8;
@@ -1463,6 +1464,7 @@ namespace IxsaNor
 			{
 				return;
 			}
+			dataGridViewChangeFlag = 1;
 
 			uint aiStart = (uint)0x0000;
 			uint aoStart = (uint)0x0400;
@@ -1482,6 +1484,7 @@ namespace IxsaNor
 						//不配置，清空
 						case "None":
 							((DataGridViewComboBoxCell)dataGridView_Slot.Rows[i].Cells[2]).Items.Clear();
+							dataGridView_Slot.Rows[i].Cells[2].Value = null;
 							dataGridView_Slot.Rows[i].Cells[4].Value = "...";
 							dataGridView_Slot.Rows[i].Cells[5].Value = "...";
 							dataGridView_Slot.Rows[i].Cells[6].Value = "...";
@@ -1490,6 +1493,7 @@ namespace IxsaNor
 						//------------------------------------------
 						case "SG-IO_I-8I_D":
 							((DataGridViewComboBoxCell)dataGridView_Slot.Rows[i].Cells[2]).Items.Clear();
+							dataGridView_Slot.Rows[i].Cells[2].Value = null;
 							startAddr = aiStart;
 							endAddr = startAddr + 16 - 1;
 							aiStart += 16;
@@ -1530,6 +1534,7 @@ namespace IxsaNor
 						case "SG-IO_I-8I_V":
 						case "SG-IO_I-8I_mA":
 							((DataGridViewComboBoxCell)dataGridView_Slot.Rows[i].Cells[2]).Items.Clear();
+							dataGridView_Slot.Rows[i].Cells[2].Value = null;
 							startAddr = aiStart;
 							endAddr = startAddr + 8 - 1;
 							aiStart += 8;
@@ -1567,6 +1572,7 @@ namespace IxsaNor
 						//------------------------------------------
 						case "SG-IO_I-4I_mA":
 							((DataGridViewComboBoxCell)dataGridView_Slot.Rows[i].Cells[2]).Items.Clear();
+							dataGridView_Slot.Rows[i].Cells[2].Value = null;
 							startAddr = aiStart;
 							endAddr = startAddr + 4 - 1;
 							aiStart += 4;
@@ -1581,6 +1587,7 @@ namespace IxsaNor
 						//------------------------------------------
 						case "SG-IO_I-3I_PT100":
 							((DataGridViewComboBoxCell)dataGridView_Slot.Rows[i].Cells[2]).Items.Clear();
+							dataGridView_Slot.Rows[i].Cells[2].Value = null;
 							startAddr = aiStart;
 							endAddr = startAddr + 3 - 1;
 							aiStart += 3;
@@ -1595,6 +1602,7 @@ namespace IxsaNor
 						//------------------------------------------
 						case "SG-IO_I-3I_PT1000":
 							((DataGridViewComboBoxCell)dataGridView_Slot.Rows[i].Cells[2]).Items.Clear();
+							dataGridView_Slot.Rows[i].Cells[2].Value = null;
 							startAddr = aiStart;
 							endAddr = startAddr + 3 - 1;
 							aiStart += 3;
@@ -1652,7 +1660,7 @@ namespace IxsaNor
 								((DataGridViewComboBoxCell)dataGridView_Slot.Rows[i].Cells[2]).Items.Add("槽_41");
 								((DataGridViewComboBoxCell)dataGridView_Slot.Rows[i].Cells[2]).Items.Add("槽_49");
 								((DataGridViewComboBoxCell)dataGridView_Slot.Rows[i].Cells[2]).Items.Add("槽_57");
-								((DataGridViewComboBoxCell)dataGridView_Slot.Rows[i].Cells[2]).Value = "槽_0";
+								((DataGridViewComboBoxCell)dataGridView_Slot.Rows[i].Cells[2]).Value = "槽_1";
 							}
 							startAddr = diStart;
 							endAddr = startAddr + 8 - 1;
@@ -1672,6 +1680,7 @@ namespace IxsaNor
 					
 				}				
 			}		
+			dataGridViewChangeFlag = 0;
 		}
 
 		//DataGridView  rows number add or remove
