@@ -34,6 +34,7 @@ namespace IxsaNor.Tests
         [InlineData("ADIO_I_TCP")]
         [InlineData("PN_CANOPEN")]
         [InlineData("TCP_PROFIBUS_M_")]
+        [InlineData("CANET_410")]
         public void FormStartsAndKeepsRunning(string name)
         {
             Process p = Start(name);
