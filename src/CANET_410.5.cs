@@ -77,15 +77,10 @@ namespace IxsaNor
             // buffer below.
             comboBox_CANET410WIFIIpType.SelectedIndex = receiveBuffer[Pos++] | (receiveBuffer[Pos++] << 8);
 
-            // When the wireless IP type is index 1, the wireless MAC box keeps its previous text
-            // instead of being filled from the reply.
-            if (comboBox_CANET410WIFIIpType.SelectedIndex != 1)
-            {
-                textBox_CANET410WIFIMacAdd.Text = MyTool.transMacToString(receiveBuffer, Pos);
-            }
+            // The wireless MAC is filled from the reply whatever the IP type.
+            textBox_CANET410WIFIMacAdd.Text = MyTool.transMacToString(receiveBuffer, Pos);
 
-            // This advance must stay outside the if, because the 6-byte MAC slot is present in the
-            // reply whatever the IP type. Moving it inside would misalign every later field.
+            // The 6-byte MAC slot is present in the reply whatever the IP type.
             Pos += 6;
             textBox_CANET410WIFIIpAdd.Text = MyTool.transIpToString(receiveBuffer, Pos);
             Pos += 4;

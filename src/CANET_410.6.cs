@@ -38,6 +38,8 @@ namespace IxsaNor
         private void Button_CANET410SaveCfgClick(object sender, System.EventArgs e)
         {
             int buffersize;
+            // The file image below overwrites the 12-byte request header; it is put back at the end.
+            byte[] requestHeader = (byte[])sendBuffer.Clone();
 
             // The returned size is the total byte count to write, including the two header bytes
             // at offsets 0 and 1. The write loop starts at 0 and the header is stored at 0 and 1.
@@ -85,6 +87,7 @@ namespace IxsaNor
 
 
             }
+            Array.Copy(requestHeader, sendBuffer, 12);
         }
 
         private void Button_CANET410ReadCfgClick(object sender, System.EventArgs e)

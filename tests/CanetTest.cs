@@ -1,5 +1,11 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Threading;
 using System.Windows.Forms;
+using Stubs;
 using Xunit;
 
 namespace IxsaNor.Tests
@@ -22,6 +28,89 @@ namespace IxsaNor.Tests
         {
             C<TabControl>(form, "label").SelectedIndex = c - 1;
             Application.DoEvents();
+        }
+
+        /// <summary>Starts the stand-in, opens the form and chooses the card 10.10.0.1.</summary>
+        static void WithDevice(Action<CANET_410, Gateway> body)
+        {
+            Gateway gw = new Gateway();
+            gw.Start();
+            CANET_410 form = Ui.Open<CANET_410>();
+            try
+            {
+                ComboBox card = C<ComboBox>(form, "comboBox_NetCard");
+                card.SelectedIndex = card.FindString("10.10.0.1");
+                body(form, gw);
+            }
+            finally
+            {
+                Ui.End(form);
+                gw.Stop();
+            }
+        }
+
+        static List<string> Click(CANET_410 form, string button, params string[] answers)
+        {
+            return Ui.Dialogs(() => C<Button>(form, "button_CANET410" + button).PerformClick(), answers);
+        }
+
+        static void Search(CANET_410 form)
+        {
+            Click(form, "Search");
+            C<ListBox>(form, "listBox_CANET410").SelectedIndex = 0;
+        }
+
+        static IEnumerable<Control> All(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                yield return c;
+                foreach (Control d in All(c)) yield return d;
+            }
+        }
+
+        /// <summary>Every field of every tab: text, choice or check.</summary>
+        static List<string> Fields(CANET_410 form)
+        {
+            List<string> fields = new List<string>();
+            foreach (Control c in All(form))
+            {
+                if (c is TextBox) fields.Add(c.Name + "=" + c.Text);
+                if (c is ComboBox && c.Name != "comboBox_NetCard") fields.Add(c.Name + "=" + ((ComboBox)c).SelectedIndex);
+                if (c is CheckBox) fields.Add(c.Name + "=" + ((CheckBox)c).Checked);
+            }
+            return fields;
+        }
+
+        /// <summary>Gives every field a valid value of its kind, different for each seed.</summary>
+        static void Fill(CANET_410 form, int seed)
+        {
+            Combo(form, "IpType").SelectedIndex = 2 - 2 * seed;
+            Combo(form, "WIFIType").SelectedIndex = 2 - seed;
+            for (int c = 1; c <= 4; c++)
+            {
+                C<CheckBox>(form, "checkBox_CANET410Chan" + c + "En").Checked = (c + seed) % 2 == 0;
+                Combo(form, "Chan" + c + "Mode").SelectedIndex = (c + seed) % 3;
+                Combo(form, "Chan" + c + "CanType").SelectedIndex = (c + seed + 1) % 3;
+                for (int g = 1; g <= 6; g++) Combo(form, "Chan" + c + "Group" + g + "Type").SelectedIndex = (c + g + seed) % 4;
+            }
+            int k = seed * 200;
+            foreach (Control box in All(form))
+            {
+                if (!(box is TextBox)) continue;
+                string n = box.Name;
+                k++;
+                box.Text = n.EndsWith("LPort") ? (6000 + k).ToString()
+                    : n.EndsWith("Port") ? (7000 + k).ToString()
+                    : n.EndsWith("MacAdd") ? "02:00:00:00:00:" + (k % 256).ToString("X2")
+                    : n.EndsWith("DomainName") ? "host" + k
+                    : n.EndsWith("CRP") ? "A1 B2 " + (k % 256).ToString("X2")
+                    : n.EndsWith("Timeout") || n.EndsWith("Baud") ? (100000 + k).ToString()
+                    : n.Contains("CanStand") ? k.ToString("X4")
+                    : n.Contains("CanExtend") ? k.ToString("X8")
+                    : n.EndsWith("SSID") || n.EndsWith("PassWd") ? "wifi" + k
+                    : "10.1." + (k / 200) + "." + (k % 200);
+            }
         }
 
         static bool Refused(TextBox box, string text, int cursor, char key)
@@ -244,6 +333,123 @@ namespace IxsaNor.Tests
                 Box(form, "Chan4LPort").Text = "5003";
                 Assert.Empty(Ui.Dialogs(() => Ui.Call(Box(form, "Chan4LPort"), "OnLeave", EventArgs.Empty)));
                 Assert.Equal("5003", Box(form, "Chan4LPort").Text);
+            });
+        }
+        [Fact]
+        public void ChoosingTheCardBindsTheSocketAndStartsTheThreads()
+        {
+            WithDevice((form, gw) =>
+            {
+                Assert.Equal(new IPEndPoint(IPAddress.Parse("10.10.0.1"), 10007), form.udpSocket.LocalEndPoint);
+                Assert.True(C<Thread>(form, "t1").IsAlive && C<Thread>(form, "t2").IsAlive);
+            });
+        }
+
+        [Fact]
+        public void SearchListsTheGateway()
+        {
+            WithDevice((form, gw) =>
+            {
+                Click(form, "Search");
+                ListBox list = C<ListBox>(form, "listBox_CANET410");
+                Assert.Equal(new[] { "00:14:97:0A:0B:0C    192.168.1.37    stub-gw     4      2" }, list.Items.Cast<object>().Select(o => o.ToString()));
+            });
+        }
+
+        [Fact]
+        public void ReadFillsTheFieldsFromTheRecord()
+        {
+            WithDevice((form, gw) =>
+            {
+                Assert.Equal(new[] { "未选中设备" }, Click(form, "Get"));
+                byte[] r = gw.Canet410Record;
+                r[180 + 3 * 524 + 2] = 0x34; r[180 + 3 * 524 + 3] = 0x12;
+                r[180 + 4 + 5 * 80 + 16] = (byte)'h';
+                r[180 + 524 + 484] = 2; r[180 + 524 + 488] = 0xAB; r[180 + 524 + 489] = 0xCD;
+                r[2276 + 3 * 20 + 4] = 0x90; r[2276 + 3 * 20 + 5] = 0xD0; r[2276 + 3 * 20 + 6] = 0x03;
+                r[24] = 2; r[156] = 1; r[158] = 0x02; r[163] = 0x55;
+                Search(form);
+                Assert.Empty(Click(form, "Get"));
+                Assert.Equal("192.168.1.37", Box(form, "IpAdd").Text);
+                Assert.Equal("4660", Box(form, "Chan4LPort").Text);
+                Assert.Equal("h", Box(form, "Chan1Group6DomainName").Text);
+                Assert.Equal("AB CD", Box(form, "Chan2CRP").Text);
+                Assert.Equal("250000", Box(form, "Chan4CanBaud").Text);
+                Assert.Equal("0000", Box(form, "Chan3CanStandStop").Text);
+                Assert.Equal(1, Combo(form, "WIFIIpType").SelectedIndex);
+                Assert.Equal("02:00:00:00:00:55", Box(form, "WIFIMacAdd").Text);
+            });
+        }
+
+        [Fact]
+        public void WriteThenReadShowsTheSameOnEveryTab()
+        {
+            WithDevice((form, gw) =>
+            {
+                Search(form);
+                Fill(form, 0);
+                List<string> written = Fields(form);
+                Assert.Equal(new[] { "配置设备成功" }, Click(form, "Cfg"));
+                Fill(form, 1);
+                Assert.Empty(Click(form, "Get"));
+                Assert.Equal(written, Fields(form));
+            });
+        }
+
+        [Fact]
+        public void ResetAnswers()
+        {
+            WithDevice((form, gw) =>
+            {
+                Search(form);
+                Assert.Equal(new[] { "复位设备成功" }, Click(form, "Reset"));
+            });
+        }
+
+        [Fact]
+        public void RestoreBringsBackTheFactoryRecord()
+        {
+            WithDevice((form, gw) =>
+            {
+                Search(form);
+                Fill(form, 0);
+                Click(form, "Cfg");
+                Assert.Equal(new[] { "恢复出厂设置成功" }, Click(form, "Recover"));
+                Click(form, "Get");
+                Assert.Equal("192.168.1.37", Box(form, "IpAdd").Text);
+                Assert.Equal("0", Box(form, "Chan1LPort").Text);
+                Assert.Equal("", Box(form, "Chan3CRP").Text);
+                Assert.Equal(0, Combo(form, "WIFIType").SelectedIndex);
+            });
+        }
+
+        [Fact]
+        public void SaveWritesTheFileAndSearchStillFindsTheGateway()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "canet_save.cfg");
+            File.Delete(file);
+            WithDevice((form, gw) =>
+            {
+                Assert.Equal(new[] { file }, Click(form, "SaveCfg", file));
+                Assert.Equal(2 + 2356, new FileInfo(file).Length);
+                Click(form, "Search");
+                Assert.Equal(1, C<ListBox>(form, "listBox_CANET410").Items.Count);
+            });
+        }
+
+        [Fact]
+        public void LoadShowsWhatWasSaved()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "canet_load.cfg");
+            File.Delete(file);
+            WithForm(form =>
+            {
+                Fill(form, 0);
+                List<string> saved = Fields(form);
+                Click(form, "SaveCfg", file);
+                Fill(form, 1);
+                Assert.Empty(Click(form, "ReadCfg", file));
+                Assert.Equal(saved, Fields(form));
             });
         }
     }
