@@ -35,6 +35,7 @@ namespace IxsaNor.Tests
         [InlineData("PN_CANOPEN")]
         [InlineData("TCP_PROFIBUS_M_")]
         [InlineData("PN_ECAT_MODBUS_4")]
+        [InlineData("CANET_410")]
         public void FormStartsAndKeepsRunning(string name)
         {
             Process p = Start(name);
