@@ -912,7 +912,7 @@ namespace IxsaNor
             {
                 if (node.Parent != null)
                 {
-                    treeView_Slave.Nodes.Remove(node);
+                    node.Parent.Nodes.Remove(node);
                 }
             }
         }
