@@ -41,6 +41,52 @@ namespace IxsaNor
 
         public TCP_PROFIBUS_M_()
         {
+            InitializeComponent();
+
+            comboBox_Baud.SelectedIndex = 5;
+
+            loadGSDList();
+            /////////////////////////////////////////////////////////////////////////
+            //在界面加载出来本机的网卡
+            int cminde = 1;
+            foreach (NetworkInterface adapter in NetworkInterface.GetAllNetworkInterfaces())
+            {
+                foreach (UnicastIPAddressInformation unicastIPAddressInformation in adapter.GetIPProperties().UnicastAddresses)
+                {
+                    if (unicastIPAddressInformation.Address.AddressFamily == AddressFamily.InterNetwork)
+                    {
+                        string t = unicastIPAddressInformation.Address.ToString();
+                        if (t != "127.0.0.1")
+                        {
+                            comboBox_NetCard.Items.Insert(cminde++, t + '(' + adapter.Name + ')');
+                        }
+                    }
+                }
+                comboBox_NetCard.SelectedIndex = 0;
+            }
+            /////////////////////////////////////////////////////////////////////////
+            //广播报文初始化
+            sendBuffer[0] = 0x74;
+            sendBuffer[1] = 0x6A;
+            sendBuffer[2] = 0x2D;
+            sendBuffer[3] = 0x73;
+            sendBuffer[4] = 0x61;
+            sendBuffer[5] = 0x6E;
+            sendBuffer[6] = 0x67;
+            sendBuffer[7] = 0x65;
+            sendBuffer[8] = 0x39;
+            sendBuffer[9] = 0x39;
+            sendBuffer[10] = 0x39;
+            sendBuffer[11] = 0x11;
+            sendBuffer[12] = 0xFF;
+            sendBuffer[13] = 0xFF;
+            sendBuffer[14] = 0x11;
+        }
+
+        /////////////////////////////////////////////////////////////////////////
+        //在界面加载出来GSD文件的硬件目录
+        private void loadGSDList()
+        {
             UInt16 val;
 
             Int32 i;
@@ -53,12 +99,8 @@ namespace IxsaNor
                 gsdFileList[i].prmData = new byte[256];
             }
 
-            InitializeComponent();
-
-            comboBox_Baud.SelectedIndex = 5;
-
-            /////////////////////////////////////////////////////////////////////////
-            //在界面加载出来GSD文件的硬件目录
+            treeView_GSD.Nodes.Clear();
+            treeView_GSD.Nodes.Add("设备列表");
             string line;
             string vendor;
             string modle;
@@ -281,41 +323,6 @@ namespace IxsaNor
                     }
                 }
             }
-            /////////////////////////////////////////////////////////////////////////
-            //在界面加载出来本机的网卡
-            int cminde = 1;
-            foreach (NetworkInterface adapter in NetworkInterface.GetAllNetworkInterfaces())
-            {
-                foreach (UnicastIPAddressInformation unicastIPAddressInformation in adapter.GetIPProperties().UnicastAddresses)
-                {
-                    if (unicastIPAddressInformation.Address.AddressFamily == AddressFamily.InterNetwork)
-                    {
-                        string t = unicastIPAddressInformation.Address.ToString();
-                        if (t != "127.0.0.1")
-                        {
-                            comboBox_NetCard.Items.Insert(cminde++, t + '(' + adapter.Name + ')');
-                        }
-                    }
-                }
-                comboBox_NetCard.SelectedIndex = 0;
-            }
-            /////////////////////////////////////////////////////////////////////////
-            //广播报文初始化
-            sendBuffer[0] = 0x74;
-            sendBuffer[1] = 0x6A;
-            sendBuffer[2] = 0x2D;
-            sendBuffer[3] = 0x73;
-            sendBuffer[4] = 0x61;
-            sendBuffer[5] = 0x6E;
-            sendBuffer[6] = 0x67;
-            sendBuffer[7] = 0x65;
-            sendBuffer[8] = 0x39;
-            sendBuffer[9] = 0x39;
-            sendBuffer[10] = 0x39;
-            sendBuffer[11] = 0x11;
-            sendBuffer[12] = 0xFF;
-            sendBuffer[13] = 0xFF;
-            sendBuffer[14] = 0x11;
         }
 
         //创建接收线程方法
@@ -402,7 +409,7 @@ namespace IxsaNor
         //刷新GSD列表
         private void Button_RefreshGSDClick(object sender, EventArgs e)
         {
-
+            loadGSDList();
         }
         ////////////////////////////////////////////////////////////////////
         //左侧从站列表右键菜单
