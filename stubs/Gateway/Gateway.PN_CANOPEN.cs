@@ -71,19 +71,7 @@ namespace Stubs
         byte[] AnswerPN_CANOPEN(byte[] req)
         {
             if (req.Length < 16) return null;
-            if (req[15] == 0x01)
-            {
-                // This form's search answer: [1] = 01, MAC at 2, IP at 8, name at 12, versions at 32 and 33.
-                byte[] s = new byte[34];
-                s[1] = 0x01;
-                Array.Copy(Mac, 0, s, 2, 6);
-                Array.Copy(canopenIp, 0, s, 8, 4);
-                byte[] name = System.Text.Encoding.UTF8.GetBytes(Name);
-                Array.Copy(name, 0, s, 12, Math.Min(20, name.Length));
-                s[32] = canopenMain;
-                s[33] = canopenSub;
-                return s;
-            }
+            if (req[15] == 0x01) return SearchReply(canopenIp, canopenMain, canopenSub, 1);
             if (!IsMine(req, 16) || req.Length < 24 || req[22] < 1 || req[22] > 4) return null;
             int part = req[22], size = CanopenSize[part], start = req[23], count;
             byte[] r;

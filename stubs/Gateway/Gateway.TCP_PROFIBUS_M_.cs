@@ -36,16 +36,7 @@ namespace Stubs
         {
             if (req.Length < 16 || req[12] != 0xFF || req[13] != 0xFF || req[14] != 0x11) return null;
             byte command = req[15];
-            if (command == 0x01)
-            {
-                byte[] r = ProfibusReply(command, 34);
-                Array.Copy(profibusDevice, 1, r, 8, 4);
-                byte[] name = System.Text.Encoding.UTF8.GetBytes(Name);
-                Array.Copy(name, 0, r, 12, Math.Min(20, name.Length));
-                r[32] = profibusMainVersion;
-                r[33] = profibusSubVersion;
-                return r;
-            }
+            if (command == 0x01) return SearchReply(new[] { profibusDevice[1], profibusDevice[2], profibusDevice[3], profibusDevice[4] }, profibusMainVersion, profibusSubVersion, 1);
             if (req.Length < 23 || !IsMine(req, 16)) return null;
             if (command == 0x02) return ProfibusRead(req[22]);
             if (command == 0x03) return ProfibusWrite(req);

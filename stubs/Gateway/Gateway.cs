@@ -84,15 +84,21 @@ namespace Stubs
             return r;
         }
 
-        /// <summary>The 33-byte search answer of TCP232_110, ADIO_I_TCP and CANET_410.</summary>
-        byte[] SearchReply(byte[] ip, byte id, byte version)
+        /// <summary>
+        /// The 33-byte search answer of TCP232_110, ADIO_I_TCP and CANET_410: MAC, IP, name, id,
+        /// version from byte 1. PN_CANOPEN and TCP_PROFIBUS_M_ take it 34 bytes long (shift 1),
+        /// with [1] = 01 and the rest one byte further.
+        /// </summary>
+        byte[] SearchReply(byte[] ip, byte id, byte version, int shift = 0)
         {
-            byte[] r = Reply(33);
-            Array.Copy(ip, 0, r, 7, 4);
+            byte[] r = new byte[33 + shift];
+            if (shift == 1) r[1] = 0x01;
+            Array.Copy(Mac, 0, r, 1 + shift, 6);
+            Array.Copy(ip, 0, r, 7 + shift, 4);
             byte[] name = System.Text.Encoding.UTF8.GetBytes(Name);
-            Array.Copy(name, 0, r, 11, Math.Min(20, name.Length));
-            r[31] = id;
-            r[32] = version;
+            Array.Copy(name, 0, r, 11 + shift, Math.Min(20, name.Length));
+            r[31 + shift] = id;
+            r[32 + shift] = version;
             return r;
         }
 
