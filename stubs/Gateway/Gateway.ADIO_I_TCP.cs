@@ -50,15 +50,12 @@ namespace Stubs
                     if (req.Length < 22) return null;
                     if (req[21] == 0)
                     {
-                        r = Reply(7 + AdioBase.Length);
-                        Array.Copy(AdioBase, 0, r, 7, AdioBase.Length);
+                        r = Reply(AdioBase, 0, AdioBase.Length);
                         Array.Copy(Mac, 0, r, 9, 6);
                         return r;
                     }
                     if (req.Length < 23 || req[21] + req[22] - 1 > 64) return null;
-                    r = Reply(7 + 20 * req[22]);
-                    Array.Copy(AdioSlots, (req[21] - 1) * 20, r, 7, 20 * req[22]);
-                    return r;
+                    return Reply(AdioSlots, (req[21] - 1) * 20, 20 * req[22]);
                 case 0x02:
                     if (req.Length < 22) return null;
                     if (req[21] == 0)

@@ -29,9 +29,7 @@ namespace Stubs
             switch (command)
             {
                 case 0x05:
-                    byte[] r = Reply(7 + Canet410Record.Length);
-                    Array.Copy(Canet410Record, 0, r, 7, Canet410Record.Length);
-                    return r;
+                    return Reply(Canet410Record, 0, Canet410Record.Length);
                 case 0x02:
                     if (req.Length < 21 + Canet410Record.Length) return null;
                     Array.Copy(req, 21, Canet410Record, 0, Canet410Record.Length);

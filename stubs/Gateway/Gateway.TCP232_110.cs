@@ -33,9 +33,7 @@ namespace Stubs
             switch (command)
             {
                 case 0x05:
-                    byte[] r = Reply(7 + Tcp110Block.Length);
-                    Array.Copy(Tcp110Block, 0, r, 7, Tcp110Block.Length);
-                    return r;
+                    return Reply(Tcp110Block, 0, Tcp110Block.Length);
                 case 0x02:
                     Array.Copy(req, 20, Tcp110Block, 0, Math.Min(Tcp110Block.Length, req.Length - 20));
                     return Reply(7);

@@ -84,6 +84,14 @@ namespace Stubs
             return r;
         }
 
+        /// <summary>A reply with the MAC at 1..6 and len bytes of data from at, starting at 7.</summary>
+        byte[] Reply(byte[] data, int at, int len)
+        {
+            byte[] r = Reply(7 + len);
+            Array.Copy(data, at, r, 7, len);
+            return r;
+        }
+
         /// <summary>
         /// The 33-byte search answer of TCP232_110, ADIO_I_TCP and CANET_410: MAC, IP, name, id,
         /// version from byte 1. PN_CANOPEN and TCP_PROFIBUS_M_ take it 34 bytes long (shift 1),
