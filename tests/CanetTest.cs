@@ -425,8 +425,7 @@ namespace IxsaNor.Tests
         [Fact]
         public void SaveWritesTheFileAndSearchStillFindsTheGateway()
         {
-            string file = Path.Combine(Path.GetTempPath(), "canet_save.cfg");
-            File.Delete(file);
+            string file = Path.Combine(Path.GetTempPath(), "canet_save-" + Guid.NewGuid() + ".cfg");
             WithDevice((form, gw) =>
             {
                 Assert.Equal(new[] { file }, Click(form, "SaveCfg", file));
@@ -439,8 +438,7 @@ namespace IxsaNor.Tests
         [Fact]
         public void LoadShowsWhatWasSaved()
         {
-            string file = Path.Combine(Path.GetTempPath(), "canet_load.cfg");
-            File.Delete(file);
+            string file = Path.Combine(Path.GetTempPath(), "canet_load-" + Guid.NewGuid() + ".cfg");
             WithForm(form =>
             {
                 Fill(form, 0);

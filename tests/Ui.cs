@@ -67,11 +67,21 @@ namespace IxsaNor.Tests
             Queue<string> queue = new Queue<string>(answers);
             HashSet<Form> seen = new HashSet<Form>();
             foreach (Form f in Application.OpenForms) seen.Add(f);
+            HashSet<Form> before = new HashSet<Form>(seen);
+            DateTime deadline = DateTime.Now.AddSeconds(60);
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += delegate
             {
                 foreach (Form f in Application.OpenForms)
                 {
+                    if (DateTime.Now > deadline && !before.Contains(f) && f.Visible)
+                    {
+                        // A dialog left open (e.g. a file dialog whose answer it refused) ends
+                        // the test instead of blocking the run.
+                        texts.Add("unanswered: " + f.Text);
+                        f.BeginInvoke(new Action(f.Close));
+                        break;
+                    }
                     if (seen.Contains(f) || !f.Visible) continue;
                     seen.Add(f);
                     Answer(f, texts, queue);
@@ -93,12 +103,20 @@ namespace IxsaNor.Tests
                 f.Close();
                 return;
             }
+            if (answers.Count == 0)
+            {
+                texts.Add("unanswered: " + f.Text);
+                f.BeginInvoke(new Action(f.Close));
+                return;
+            }
+            // The clicks run after this tick: a timer does not tick again while its handler
+            // runs, so a message box that a click opens would otherwise stay open.
             FieldInfo owner = f.GetType().GetField("owner", ALL);
             if (owner != null && owner.GetValue(f) is FileDialog)
             {
                 FileDialog dialog = (FileDialog)owner.GetValue(f);
                 Get<ComboBox>(dialog, "fileNameComboBox").Text = answers.Dequeue();
-                Get<Button>(dialog, "openSaveButton").PerformClick();
+                f.BeginInvoke(new Action(Get<Button>(dialog, "openSaveButton").PerformClick));
                 return;
             }
             foreach (Control c in f.Controls)
@@ -107,7 +125,7 @@ namespace IxsaNor.Tests
             }
             foreach (Control c in f.Controls)
             {
-                if (c is Button && c.Text == "OK") ((Button)c).PerformClick();
+                if (c is Button && c.Text == "OK") f.BeginInvoke(new Action(((Button)c).PerformClick));
             }
         }
     }
