@@ -78,8 +78,7 @@ namespace IxsaNor.Tests
                     {
                         // A dialog left open (e.g. a file dialog whose answer it refused) ends
                         // the test instead of blocking the run.
-                        texts.Add("unanswered: " + f.Text);
-                        f.BeginInvoke(new Action(f.Close));
+                        GiveUp(f, texts);
                         break;
                     }
                     if (seen.Contains(f) || !f.Visible) continue;
@@ -94,6 +93,13 @@ namespace IxsaNor.Tests
             return texts;
         }
 
+        /// <summary>Closes a dialog that gets no answer and records it among the texts.</summary>
+        static void GiveUp(Form f, List<string> texts)
+        {
+            texts.Add("unanswered: " + f.Text);
+            f.BeginInvoke(new Action(f.Close));
+        }
+
         static void Answer(Form f, List<string> texts, Queue<string> answers)
         {
             FieldInfo text = f.GetType().GetField("msgbox_text", ALL);
@@ -105,8 +111,7 @@ namespace IxsaNor.Tests
             }
             if (answers.Count == 0)
             {
-                texts.Add("unanswered: " + f.Text);
-                f.BeginInvoke(new Action(f.Close));
+                GiveUp(f, texts);
                 return;
             }
             // The clicks run after this tick: a timer does not tick again while its handler
