@@ -400,7 +400,15 @@ namespace IxsaNor
 					sendBuffer[18] = (byte)MyTool.HexStringToUint(macStr1[4]);
 					sendBuffer[19] = (byte)MyTool.HexStringToUint(macStr1[5]);
 					
-					sendCount = loadTCP110CfgToBuffer(20);
+					try		//an empty or too large port, heartbeat or device id gives no configuration
+					{
+						sendCount = loadTCP110CfgToBuffer(20);
+					}
+					catch (Exception)
+					{
+						MessageBox.Show("配置设备失败，请重试","ERROR");
+						return;
+					}
 					sendBuffer[12] = (byte)(sendCount-13);
 					sendFlag = 1;
 		            receiveCount = 0;
