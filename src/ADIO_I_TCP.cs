@@ -208,10 +208,10 @@ namespace IxsaNor
 			sendBuffer[14] = COMMAND_SEARCH;
 
 			sendCount = 15;
-			sendFlag = 1;
 
 			receiveCount = 0;
 			receiveFlag = 2;//多次接收
+			sendFlag = 1;
 			Thread.Sleep(1000);
 			sendFlag = 0;
 			receiveFlag = 0;
@@ -275,10 +275,10 @@ namespace IxsaNor
 					sendBuffer[21] = 0x00;//bit16-bit31 (255-16):16  有效字节：(255-offset - 17) ，最多接收256-1-32=223
 
 					sendCount = 22;
-					sendFlag = 1;
 
 					receiveCount = 0;
 					receiveFlag = 1;//一次接收
+					sendFlag = 1;
 
 					uint cnt = 0;
 					while(receiveCount < 17 + 50)
@@ -314,10 +314,10 @@ namespace IxsaNor
 						sendBuffer[13] = 0x09;
 
 						sendCount = 23;
-						sendFlag = 1;
 
 						receiveCount = 0;
 						receiveFlag = 1;//一次接收
+						sendFlag = 1;
 
 						cnt = 0;
 						while(receiveCount < 7 + 20 * sendBuffer[22])
@@ -378,10 +378,9 @@ namespace IxsaNor
 					sendBuffer[12] = (byte)((sendCount - 14) / 256);
 					sendBuffer[13] = (byte)((sendCount - 14) % 256);
 
-					sendFlag = 1;
-
 					receiveCount = 0;
 					receiveFlag = 1;//一次接收
+					sendFlag = 1;
 
 					uint cnt = 0;
 					while(receiveCount < 7)
@@ -417,10 +416,9 @@ namespace IxsaNor
 						sendBuffer[12] = (byte)((sendCount - 14) / 256);
 						sendBuffer[13] = (byte)((sendCount - 14) % 256);
 
-						sendFlag = 1;
-
 						receiveCount = 0;
 						receiveFlag = 1;//一次接收
+						sendFlag = 1;
 
 						cnt = 0;
 						while(receiveCount < 7)
@@ -477,10 +475,9 @@ namespace IxsaNor
 
 					sendCount = 21;
 
-					sendFlag = 1;
-
 					receiveCount = 0;
 					receiveFlag = 1;//一次接收
+					sendFlag = 1;
 					Thread.Sleep(1000);
 					sendFlag = 0;
 					receiveFlag = 0;
@@ -526,10 +523,9 @@ namespace IxsaNor
 
 					sendCount = 21;
 
-					sendFlag = 1;
-
 					receiveCount = 0;
 					receiveFlag = 1;//一次接收
+					sendFlag = 1;
 					Thread.Sleep(1000);
 					sendFlag = 0;
 					receiveFlag = 0;
@@ -578,6 +574,7 @@ namespace IxsaNor
 			else
 			{
 				string str1 = textBox_Admin.Text.Trim();
+				while (System.Text.Encoding.Default.GetByteCount(str1) > 11) str1 = str1.Substring(0, str1.Length - 1);//字段11字节+0x00
 				byte[] bytes = System.Text.Encoding.Default.GetBytes(str1);
 				for (int i = 0; i < bytes.Length; i++)
 				{
@@ -595,6 +592,7 @@ namespace IxsaNor
 			else
 			{
 				string str1 = textBox_Passwd.Text.Trim();
+				while (System.Text.Encoding.Default.GetByteCount(str1) > 11) str1 = str1.Substring(0, str1.Length - 1);//字段11字节+0x00
 				byte[] bytes = System.Text.Encoding.Default.GetBytes(str1);
 				for (int i = 0; i < bytes.Length; i++)
 				{
@@ -1327,6 +1325,7 @@ namespace IxsaNor
 					//------------------------------------------
 					default:
 						dataGridView_Slot.Rows[i].Cells[1].Value = "SG-IO_I-8I_D";
+						off += 16;//类型后的16字节
 						break;
 				}
 			}
@@ -1411,10 +1410,10 @@ namespace IxsaNor
 							for (k = 0; k <= 3; k++)
 							{
 								sendCount = 26 + 256;
-								sendFlag = 1;
 
 								receiveCount = 0;
 								receiveFlag = 1;//一次接收
+								sendFlag = 1;
 
 								uint cnt = 0;
 								while(receiveCount < 11)//11
@@ -1686,7 +1685,12 @@ namespace IxsaNor
 		//DataGridView  rows number add or remove
 		private void dataGridView_TCP110Slot_addOrRemoveRows()
 		{
-			int boardNum = Convert.ToInt32(textBox_BoardNum.Text.ToString().Trim());
+			int boardNum;
+			if (!int.TryParse(textBox_BoardNum.Text.Trim(), out boardNum) || boardNum < 0)
+			{
+				boardNum = dataGridView_Slot.RowCount;//不是数量：保留当前行数
+				textBox_BoardNum.Text = boardNum.ToString();
+			}
 			if (boardNum > 64)
 			{
 				textBox_BoardNum.Text = "64";

@@ -164,5 +164,17 @@ namespace IxsaNor.Tests
             Assert.Equal(new[] { "1", "2" }, grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[0].Value)));
             Assert.Equal(new[] { "None||...|...|...|...", "None||...|...|...|..." }, Rows());
         }
+
+        [Fact]
+        public void BoardCountNotACountKeepsTheRows()
+        {
+            SetBoardNum("2");
+            foreach (string count in new[] { "", "x", "-1" })
+            {
+                Assert.Empty(Ui.Dialogs(() => SetBoardNum(count)));
+                Assert.Equal("2", Text("textBox_BoardNum"));
+                Assert.Equal(2, grid.RowCount);
+            }
+        }
     }
 }
