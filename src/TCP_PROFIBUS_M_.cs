@@ -354,20 +354,22 @@ namespace IxsaNor
                 EndPoint point = new IPEndPoint(IPAddress.Any, 0);//用来保存发送方的ip和端口号
                 byte[] buffer = new byte[65536];
                 Int32 num = udpSocket.ReceiveFrom(buffer, ref point);
+                //先拷贝完整个报文再更新receiveCount，界面线程看到receiveCount时数据已经完整
                 if (receiveFlag == 1)
                 {
-                    receiveCount = 0;
                     for (Int32 i = 0; i < num; i++)
                     {
-                        receiveBuffer[receiveCount++] = buffer[i];
+                        receiveBuffer[i] = buffer[i];
                     }
+                    receiveCount = num;
                 }
                 else if (receiveFlag == 2)
                 {
                     for (Int32 i = 0; i < num; i++)
                     {
-                        receiveBuffer[receiveCount++] = buffer[i];
+                        receiveBuffer[receiveCount + i] = buffer[i];
                     }
+                    receiveCount += num;
                 }
             }
         }
