@@ -51,11 +51,11 @@ namespace IxsaNor.Tests
             Ui.Call(form, handler, Get<TreeView>(tree), new MouseEventArgs(MouseButtons.Right, 1, b.X + 2, b.Y + b.Height / 2, 0));
         }
 
-        /// <summary>Right click on the first model of vendor v in the GSD tree, then "添加从站".</summary>
-        void AddSlave(string vendor = "Stub Vendor")
+        /// <summary>Right click on the first model of vendor v (or on v itself) in the GSD tree, then "添加从站".</summary>
+        void AddSlave(string vendor = "Stub Vendor", bool onVendor = false)
         {
             TreeNode v = Get<TreeView>("treeView_GSD").Nodes.Cast<TreeNode>().First(n => n.Text == vendor);
-            RightClick("treeView_GSD", v.Nodes[0], "TreeView_XMLMouseUp");
+            RightClick("treeView_GSD", onVendor ? v : v.Nodes[0], "TreeView_XMLMouseUp");
             Get<ToolStripMenuItem>("ToolStripMenuItem_AddSlave").PerformClick();
             Get<ContextMenuStrip>("contextMenuStrip_AddSlave").Close();
         }
@@ -137,6 +137,13 @@ namespace IxsaNor.Tests
             Assert.Equal("Stub IO", Get<TreeView>("treeView_Slave").Nodes[1].Text);
             Assert.Equal(SLAVE, Shown());
             Assert.Equal("2|3", Get<TextBox>("textBox_CfgLen").Text + "|" + Get<TextBox>("textBox_PrmLen").Text);
+        }
+
+        [Fact]
+        public void AddSlaveOnAVendorAddsNoSlave()
+        {
+            AddSlave(onVendor: true);
+            Assert.Equal(1, Get<TreeView>("treeView_Slave").Nodes.Count);
         }
 
         [Fact]
