@@ -506,7 +506,13 @@ namespace IxsaNor
                 return;
             if (treeView_Slave.SelectedNode == null || treeView_Slave.SelectedNode.Text == "从站列表")
                 return;
-            Byte slvnum = Convert.ToByte(textBox_SlvAddr.Text);
+            Byte slvnum;
+            if (!Byte.TryParse(textBox_SlvAddr.Text, out slvnum))
+            {
+                MessageBox.Show("从站地址错误", "ERROR");
+                textBox_SlvAddr.Text = ((GSD_File)treeView_Slave.SelectedNode.Tag).addr.ToString();
+                return;
+            }
             ((GSD_File)treeView_Slave.SelectedNode.Tag).addr = slvnum;
         }
         /////////////////////////////////////////////////////////////////

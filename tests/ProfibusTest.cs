@@ -167,6 +167,18 @@ namespace IxsaNor.Tests
         }
 
         [Fact]
+        public void AnAddressThatIsNoByteIsRefused()
+        {
+            AddSlave();
+            Type("textBox_SlvAddr", "5");
+            foreach (string bad in new[] { "x", "256" })
+            {
+                Assert.Equal(new[] { "从站地址错误" }, Ui.Dialogs(() => Type("textBox_SlvAddr", bad)));
+                Assert.Equal("5|5", Slave(1).addr + "|" + Get<TextBox>("textBox_SlvAddr").Text);
+            }
+        }
+
+        [Fact]
         public void ChoosingTheCardBindsIt()
         {
             ComboBox card = Get<ComboBox>("comboBox_NetCard");
