@@ -354,20 +354,22 @@ namespace IxsaNor
                 EndPoint point = new IPEndPoint(IPAddress.Any, 0);//用来保存发送方的ip和端口号
                 byte[] buffer = new byte[65536];
                 Int32 num = udpSocket.ReceiveFrom(buffer, ref point);
+                //先拷贝完整个报文再更新receiveCount，界面线程看到receiveCount时数据已经完整
                 if (receiveFlag == 1)
                 {
-                    receiveCount = 0;
                     for (Int32 i = 0; i < num; i++)
                     {
-                        receiveBuffer[receiveCount++] = buffer[i];
+                        receiveBuffer[i] = buffer[i];
                     }
+                    receiveCount = num;
                 }
                 else if (receiveFlag == 2)
                 {
                     for (Int32 i = 0; i < num; i++)
                     {
-                        receiveBuffer[receiveCount++] = buffer[i];
+                        receiveBuffer[receiveCount + i] = buffer[i];
                     }
+                    receiveCount += num;
                 }
             }
         }
@@ -459,7 +461,7 @@ namespace IxsaNor
 
         private void ToolStripMenuItem_AddSlaveClick(object sender, EventArgs e)
         {
-            if (treeView_GSD.SelectedNode != null && treeView_GSD.SelectedNode.Text != "设备列表")
+            if (treeView_GSD.SelectedNode != null && treeView_GSD.SelectedNode.Text != "设备列表" && treeView_GSD.SelectedNode.Parent != null)
             {
                 TreeNode c = treeView_Slave.Nodes.Add(treeView_GSD.SelectedNode.Text);
                 treeView_Slave.SelectedNode = c;
@@ -504,7 +506,13 @@ namespace IxsaNor
                 return;
             if (treeView_Slave.SelectedNode == null || treeView_Slave.SelectedNode.Text == "从站列表")
                 return;
-            Byte slvnum = Convert.ToByte(textBox_SlvAddr.Text);
+            Byte slvnum;
+            if (!Byte.TryParse(textBox_SlvAddr.Text, out slvnum))
+            {
+                MessageBox.Show("从站地址错误", "ERROR");
+                textBox_SlvAddr.Text = ((GSD_File)treeView_Slave.SelectedNode.Tag).addr.ToString();
+                return;
+            }
             ((GSD_File)treeView_Slave.SelectedNode.Tag).addr = slvnum;
         }
         /////////////////////////////////////////////////////////////////

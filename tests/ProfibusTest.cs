@@ -51,11 +51,11 @@ namespace IxsaNor.Tests
             Ui.Call(form, handler, Get<TreeView>(tree), new MouseEventArgs(MouseButtons.Right, 1, b.X + 2, b.Y + b.Height / 2, 0));
         }
 
-        /// <summary>Right click on the first model of vendor v in the GSD tree, then "添加从站".</summary>
-        void AddSlave(string vendor = "Stub Vendor")
+        /// <summary>Right click on the first model of vendor v (or on v itself) in the GSD tree, then "添加从站".</summary>
+        void AddSlave(string vendor = "Stub Vendor", bool onVendor = false)
         {
             TreeNode v = Get<TreeView>("treeView_GSD").Nodes.Cast<TreeNode>().First(n => n.Text == vendor);
-            RightClick("treeView_GSD", v.Nodes[0], "TreeView_XMLMouseUp");
+            RightClick("treeView_GSD", onVendor ? v : v.Nodes[0], "TreeView_XMLMouseUp");
             Get<ToolStripMenuItem>("ToolStripMenuItem_AddSlave").PerformClick();
             Get<ContextMenuStrip>("contextMenuStrip_AddSlave").Close();
         }
@@ -140,6 +140,13 @@ namespace IxsaNor.Tests
         }
 
         [Fact]
+        public void AddSlaveOnAVendorAddsNoSlave()
+        {
+            AddSlave(onVendor: true);
+            Assert.Equal(1, Get<TreeView>("treeView_Slave").Nodes.Count);
+        }
+
+        [Fact]
         public void DeleteSlaveRemovesIt()
         {
             AddSlave();
@@ -157,6 +164,18 @@ namespace IxsaNor.Tests
             Type("textBox_PrmData", "01,02,");
             Assert.Equal("Stub Vendor|Stub IO|0A1B|5|21,13|01,02|4|2", Text(Slave(1)));
             Assert.Equal("2|2|4|2", string.Join("|", new[] { "textBox_CfgLen", "textBox_PrmLen", "textBox_Inlen", "textBox_OutLen" }.Select(b => Get<TextBox>(b).Text)));
+        }
+
+        [Fact]
+        public void AnAddressThatIsNoByteIsRefused()
+        {
+            AddSlave();
+            Type("textBox_SlvAddr", "5");
+            foreach (string bad in new[] { "x", "256" })
+            {
+                Assert.Equal(new[] { "从站地址错误" }, Ui.Dialogs(() => Type("textBox_SlvAddr", bad)));
+                Assert.Equal("5|5", Slave(1).addr + "|" + Get<TextBox>("textBox_SlvAddr").Text);
+            }
         }
 
         [Fact]
