@@ -441,12 +441,14 @@ namespace IxsaNor
                 if (receiveFlag == 1)
                 {
                     // Mode 1: each datagram replaces the buffer. A non-zero receiveCount is the
-                    // signal the request loops wait for.
+                    // signal the request loops wait for, so it is set only once the whole
+                    // datagram is copied.
                     receiveCount = 0;
                     for (int i = 0; i < len; i++)
                     {
-                        receiveBuffer[receiveCount++] = recv[i];
+                        receiveBuffer[i] = recv[i];
                     }
+                    receiveCount = len;
                 }
                 else if (receiveFlag == 2)
                 {
@@ -773,14 +775,28 @@ namespace IxsaNor
         }
 
         /// <summary>
-        /// Acts only when the right click landed on empty space, which left SelectedNode null. A
-        /// new ID is rejected when its text equals an existing root's text.
+        /// Acts only when the right click landed on empty space, which left SelectedNode null. The
+        /// parameter image holds 20 slaves, so a 21st is refused. A cancelled box (empty text)
+        /// adds nothing, an ID that is not a number from 0 to 255 is refused, and a new ID is
+        /// rejected when its text, written back as a plain number, equals an existing root's text.
         /// </summary>
         private void ToolStripMenuItem_AddSlaveClick(object sender, EventArgs e)
         {
             if (treeView_Slave.SelectedNode == null)
             {
+                if (treeView_Slave.Nodes.Count > 20)
+                {
+                    MessageBox.Show("从站数量不能超过20", "ERROR");
+                    return;
+                }
                 string slaveId = Interaction.InputBox("CANOPEN从站地址(1-127)", "添加CANOPEN从站", "1", -1, -1);
+                byte id;
+                if (!byte.TryParse(slaveId, out id))
+                {
+                    if (slaveId != "") MessageBox.Show("从站ID错误", "ERROR");
+                    return;
+                }
+                slaveId = id.ToString();
                 foreach (TreeNode tn in treeView_Slave.Nodes)         //判断此产品是否和已存在的重复
                 {
                     if (slaveId == tn.Text)
@@ -791,8 +807,7 @@ namespace IxsaNor
                 }
                 TreeNode slaveTreeNode = new TreeNode();             //每次点击按钮新建一个树节点
                 // The text is the slave ID. transCurrWinToParm and transParmToWin parse it with
-                // Convert.ToByte, so it must be a decimal number from 0 to 255 for them to
-                // succeed.
+                // Convert.ToByte, which is why only a decimal number from 0 to 255 is let in.
                 slaveTreeNode.Text = slaveId;
                 treeView_Slave.Nodes.Add(slaveTreeNode);                //添加到设备树视窗
                 treeView_Slave.SelectedNode = slaveTreeNode;            //设置所选的树节点
@@ -801,7 +816,8 @@ namespace IxsaNor
 
         /// <summary>
         /// Renames the slave node only. Its PDO and SDO children keep their settings and take the
-        /// new ID on the next transCurrWinToParm, which reads slvId from the parent's text.
+        /// new ID on the next transCurrWinToParm, which reads slvId from the parent's text. The ID
+        /// is checked as in ToolStripMenuItem_AddSlaveClick, against the other slaves.
         /// </summary>
         private void ToolStripMenuItem_ModifySlvClick(object sender, EventArgs e)
         {
@@ -811,6 +827,21 @@ namespace IxsaNor
                 if (node.Parent == null && node.Index != 0)
                 {
                     string slaveId = Interaction.InputBox("CANOPEN从站地址(1-127)", "修改CANOPEN从站地址", "1", -1, -1);
+                    byte id;
+                    if (!byte.TryParse(slaveId, out id))
+                    {
+                        if (slaveId != "") MessageBox.Show("从站ID错误", "ERROR");
+                        return;
+                    }
+                    slaveId = id.ToString();
+                    foreach (TreeNode tn in treeView_Slave.Nodes)
+                    {
+                        if (tn != node && slaveId == tn.Text)
+                        {
+                            MessageBox.Show("从站ID重复", "ERROR");
+                            return;
+                        }
+                    }
                     node.Text = slaveId;
                 }
             }
@@ -921,139 +952,146 @@ namespace IxsaNor
         /// Writes the whole grid back into nowTreeNode.Tag after any cell edit, rebuilding every
         /// field from its row by position. Convert throws on text that is not a number or is out of
         /// range for the field. That happens before Tag is assigned, so the node keeps its last
-        /// good value.
+        /// good value, and the throw is caught and reported.
         /// </summary>
         private void DataGridView_MasterCellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
             if (!dataGridView_MasterRefresh)
                 return;
-            switch (nowTreeNodeType)
+            try
             {
-                case (byte)NODE_TYPE.NODE_GW:
-                    {
-                        // A fresh struct is built, so the PN offset fields are zero here.
-                        // transCurrWinToParm fills in those whose switch is on before anything is
-                        // sent or saved.
-                        GwStruct gw = new GwStruct();
-                        int rowCount = 0;
-                        gw.baud = Convert.ToUInt32(dataGridView_Master.Rows[rowCount++].Cells[1].Value.ToString());
-                        gw.id = Convert.ToByte(dataGridView_Master.Rows[rowCount++].Cells[1].Value.ToString());
-                        if (dataGridView_Master.Rows[rowCount++].Cells[1].Value.ToString() == "不使能大小端转换")
+                switch (nowTreeNodeType)
+                {
+                    case (byte)NODE_TYPE.NODE_GW:
                         {
-                            gw.endian = 0;
-                        }
-                        else
-                        {
-                            gw.endian = 1;
-                        }
-                        if (dataGridView_Master.Rows[rowCount++].Cells[1].Value.ToString() == "心跳")
-                        {
-                            gw.heartGuard = 0;
-                            // Relabels the timeout row when the monitoring mode changes, matching
-                            // refreshGwDataGridView.
-                            dataGridView_Master.Rows[rowCount].Cells[0].Value = "从站心跳超时时间(1-65535)ms";
-                        }
-                        else
-                        {
-                            gw.heartGuard = 1;
-                            dataGridView_Master.Rows[rowCount].Cells[0].Value = "从站节点守护超时时间(1-65535)ms";
-                        }
-                        gw.slvTimoMs = Convert.ToUInt16(dataGridView_Master.Rows[rowCount++].Cells[1].Value.ToString());
-                        if (dataGridView_Master.Rows[rowCount++].Cells[1].Value.ToString() == "不使能NMT管理")
-                        {
-                            gw.nmt = 0;
-                        }
-                        else
-                        {
-                            gw.nmt = 1;
-                        }
-                        gw.syncPeriodMs = Convert.ToUInt16(dataGridView_Master.Rows[rowCount++].Cells[1].Value.ToString());
-                        if (dataGridView_Master.Rows[rowCount++].Cells[1].Value.ToString() == "不接收紧急报文")
-                        {
-                            gw.emergEn = 0;
-                        }
-                        else
-                        {
-                            gw.emergEn = 1;
-                        }
-                        gw.rpdoPeridoMs = Convert.ToUInt16(dataGridView_Master.Rows[rowCount++].Cells[1].Value.ToString());
-                        if (dataGridView_Master.Rows[rowCount++].Cells[1].Value.ToString() == "输出0")
-                        {
-                            gw.rpdoOffMode = 0;
-                        }
-                        else
-                        {
-                            gw.rpdoOffMode = 1;
-                        }
-                        gw.tpdoTimoMs = Convert.ToUInt16(dataGridView_Master.Rows[rowCount++].Cells[1].Value.ToString());
-                        gw.sdoTimoMs = Convert.ToUInt16(dataGridView_Master.Rows[rowCount++].Cells[1].Value.ToString());
-                        gw.upSdoPeriodMs = Convert.ToUInt16(dataGridView_Master.Rows[rowCount++].Cells[1].Value.ToString());
-                        if (dataGridView_Master.Rows[rowCount++].Cells[1].Value.ToString() == "清零")
-                        {
-                            gw.upSdoErrTimoMode = 0;
-                        }
-                        else
-                        {
-                            gw.upSdoErrTimoMode = 1;
-                        }
-                        gw.dnSdoPeriodMs = Convert.ToUInt16(dataGridView_Master.Rows[rowCount++].Cells[1].Value.ToString());
-                        gw.dnSdoTryMax = Convert.ToByte(dataGridView_Master.Rows[rowCount].Cells[1].Value.ToString());
-                        // Same read-only rule as in refreshGwDataGridView: retries can be edited
-                        // only while the period is 0.
-                        if (gw.dnSdoPeriodMs != 0)
-                        {
-                            dataGridView_Master.Rows[rowCount++].Cells[1].ReadOnly = true;   //此单元格只读
-                        }
-                        else
-                        {
-                            dataGridView_Master.Rows[rowCount++].Cells[1].ReadOnly = false;
-                        }
-                        if (dataGridView_Master.Rows[rowCount++].Cells[1].Value.ToString() == "输出0")
-                        {
-                            gw.dnSdoOffMode = 0;
-                        }
-                        else
-                        {
-                            gw.dnSdoOffMode = 1;
-                        }
+                            // A fresh struct is built, so the PN offset fields are zero here.
+                            // transCurrWinToParm fills in those whose switch is on before anything is
+                            // sent or saved.
+                            GwStruct gw = new GwStruct();
+                            int rowCount = 0;
+                            gw.baud = Convert.ToUInt32(dataGridView_Master.Rows[rowCount++].Cells[1].Value.ToString());
+                            gw.id = Convert.ToByte(dataGridView_Master.Rows[rowCount++].Cells[1].Value.ToString());
+                            if (dataGridView_Master.Rows[rowCount++].Cells[1].Value.ToString() == "不使能大小端转换")
+                            {
+                                gw.endian = 0;
+                            }
+                            else
+                            {
+                                gw.endian = 1;
+                            }
+                            if (dataGridView_Master.Rows[rowCount++].Cells[1].Value.ToString() == "心跳")
+                            {
+                                gw.heartGuard = 0;
+                                // Relabels the timeout row when the monitoring mode changes, matching
+                                // refreshGwDataGridView.
+                                dataGridView_Master.Rows[rowCount].Cells[0].Value = "从站心跳超时时间(1-65535)ms";
+                            }
+                            else
+                            {
+                                gw.heartGuard = 1;
+                                dataGridView_Master.Rows[rowCount].Cells[0].Value = "从站节点守护超时时间(1-65535)ms";
+                            }
+                            gw.slvTimoMs = Convert.ToUInt16(dataGridView_Master.Rows[rowCount++].Cells[1].Value.ToString());
+                            if (dataGridView_Master.Rows[rowCount++].Cells[1].Value.ToString() == "不使能NMT管理")
+                            {
+                                gw.nmt = 0;
+                            }
+                            else
+                            {
+                                gw.nmt = 1;
+                            }
+                            gw.syncPeriodMs = Convert.ToUInt16(dataGridView_Master.Rows[rowCount++].Cells[1].Value.ToString());
+                            if (dataGridView_Master.Rows[rowCount++].Cells[1].Value.ToString() == "不接收紧急报文")
+                            {
+                                gw.emergEn = 0;
+                            }
+                            else
+                            {
+                                gw.emergEn = 1;
+                            }
+                            gw.rpdoPeridoMs = Convert.ToUInt16(dataGridView_Master.Rows[rowCount++].Cells[1].Value.ToString());
+                            if (dataGridView_Master.Rows[rowCount++].Cells[1].Value.ToString() == "输出0")
+                            {
+                                gw.rpdoOffMode = 0;
+                            }
+                            else
+                            {
+                                gw.rpdoOffMode = 1;
+                            }
+                            gw.tpdoTimoMs = Convert.ToUInt16(dataGridView_Master.Rows[rowCount++].Cells[1].Value.ToString());
+                            gw.sdoTimoMs = Convert.ToUInt16(dataGridView_Master.Rows[rowCount++].Cells[1].Value.ToString());
+                            gw.upSdoPeriodMs = Convert.ToUInt16(dataGridView_Master.Rows[rowCount++].Cells[1].Value.ToString());
+                            if (dataGridView_Master.Rows[rowCount++].Cells[1].Value.ToString() == "清零")
+                            {
+                                gw.upSdoErrTimoMode = 0;
+                            }
+                            else
+                            {
+                                gw.upSdoErrTimoMode = 1;
+                            }
+                            gw.dnSdoPeriodMs = Convert.ToUInt16(dataGridView_Master.Rows[rowCount++].Cells[1].Value.ToString());
+                            gw.dnSdoTryMax = Convert.ToByte(dataGridView_Master.Rows[rowCount].Cells[1].Value.ToString());
+                            // Same read-only rule as in refreshGwDataGridView: retries can be edited
+                            // only while the period is 0.
+                            if (gw.dnSdoPeriodMs != 0)
+                            {
+                                dataGridView_Master.Rows[rowCount++].Cells[1].ReadOnly = true;   //此单元格只读
+                            }
+                            else
+                            {
+                                dataGridView_Master.Rows[rowCount++].Cells[1].ReadOnly = false;
+                            }
+                            if (dataGridView_Master.Rows[rowCount++].Cells[1].Value.ToString() == "输出0")
+                            {
+                                gw.dnSdoOffMode = 0;
+                            }
+                            else
+                            {
+                                gw.dnSdoOffMode = 1;
+                            }
 
-                        nowTreeNode.Tag = gw;
-                    }
-                    break;
-                case (byte)NODE_TYPE.NODE_PDO:
-                    {
-                        PdoStruct pdo = new PdoStruct();
-                        int rowCount = 0;
-                        // The COB-ID keeps only the low 16 bits of the hex value. slvId, type and
-                        // bufOffset are left zero here, and transCurrWinToParm sets them from the
-                        // tree when the lists are built.
-                        pdo.cobId = Convert.ToUInt16((MyTool.HexStringToUint(dataGridView_Master.Rows[rowCount++].Cells[1].Value.ToString())) & 0xFFFF);
-                        pdo.map = new UInt32[8];
-                        for (int i = 0; i < 8; i++)
-                        {
-                            // Each entry is a CANopen mapping value whose low byte is the bit
-                            // length. For example, 0x20000110 maps 16 bits, which
-                            // transCurrWinToParm turns into 2 PN bytes.
-                            pdo.map[i] = MyTool.HexStringToUint(dataGridView_Master.Rows[rowCount++].Cells[1].Value.ToString());
+                            nowTreeNode.Tag = gw;
                         }
-                        nowTreeNode.Tag = pdo;
-                    }
-                    break;
-                case (byte)NODE_TYPE.NODE_SDO:
-                    {
-                        SdoStruct sdo = new SdoStruct();
-                        int rowCount = 0;
-                        sdo.index = Convert.ToUInt16((MyTool.HexStringToUint(dataGridView_Master.Rows[rowCount++].Cells[1].Value.ToString())) & 0xFFFF);
-                        sdo.subIdx = Convert.ToByte((MyTool.HexStringToUint(dataGridView_Master.Rows[rowCount++].Cells[1].Value.ToString())) & 0xFF);
-                        // byteLen is decimal, not hex like the index and sub-index. It is the
-                        // number of PN bytes this SDO takes.
-                        sdo.byteLen = Convert.ToByte(dataGridView_Master.Rows[rowCount++].Cells[1].Value.ToString());
-                        nowTreeNode.Tag = sdo;
-                    }
-                    break;
-                default:
-                    break;
-            };
+                        break;
+                    case (byte)NODE_TYPE.NODE_PDO:
+                        {
+                            PdoStruct pdo = new PdoStruct();
+                            int rowCount = 0;
+                            // The COB-ID keeps only the low 16 bits of the hex value. slvId, type and
+                            // bufOffset are left zero here, and transCurrWinToParm sets them from the
+                            // tree when the lists are built.
+                            pdo.cobId = Convert.ToUInt16((MyTool.HexStringToUint(dataGridView_Master.Rows[rowCount++].Cells[1].Value.ToString())) & 0xFFFF);
+                            pdo.map = new UInt32[8];
+                            for (int i = 0; i < 8; i++)
+                            {
+                                // Each entry is a CANopen mapping value whose low byte is the bit
+                                // length. For example, 0x20000110 maps 16 bits, which
+                                // transCurrWinToParm turns into 2 PN bytes.
+                                pdo.map[i] = MyTool.HexStringToUint(dataGridView_Master.Rows[rowCount++].Cells[1].Value.ToString());
+                            }
+                            nowTreeNode.Tag = pdo;
+                        }
+                        break;
+                    case (byte)NODE_TYPE.NODE_SDO:
+                        {
+                            SdoStruct sdo = new SdoStruct();
+                            int rowCount = 0;
+                            sdo.index = Convert.ToUInt16((MyTool.HexStringToUint(dataGridView_Master.Rows[rowCount++].Cells[1].Value.ToString())) & 0xFFFF);
+                            sdo.subIdx = Convert.ToByte((MyTool.HexStringToUint(dataGridView_Master.Rows[rowCount++].Cells[1].Value.ToString())) & 0xFF);
+                            // byteLen is decimal, not hex like the index and sub-index. It is the
+                            // number of PN bytes this SDO takes.
+                            sdo.byteLen = Convert.ToByte(dataGridView_Master.Rows[rowCount++].Cells[1].Value.ToString());
+                            nowTreeNode.Tag = sdo;
+                        }
+                        break;
+                    default:
+                        break;
+                };
+            }
+            catch (Exception ex) when (ex is FormatException || ex is OverflowException)
+            {
+                MessageBox.Show("参数错误", "ERROR");
+            }
             return;
         }
 
@@ -2138,17 +2176,18 @@ namespace IxsaNor
             if (openFileDialog_CfgFile.ShowDialog() == DialogResult.OK)
             {
                 System.IO.BinaryReader inputFile = new System.IO.BinaryReader(new System.IO.FileStream(openFileDialog_CfgFile.FileName, System.IO.FileMode.Open));
-                //文件长度
-                byte tempL = (byte)inputFile.ReadByte();
-                byte tempH = (byte)inputFile.ReadByte();
-                // Little-endian length: bytes 0x10 and 0x02 give 0x10 + 2 * 256 = 528.
-                int byteBufLen = tempL + tempH * 256;
                 // Bytes beyond the stored length, or beyond the end of a short file, stay zero.
                 // The parse then sees zero for any field the file does not reach.
                 byte[] bytesParm = new byte[100000];
                 try
                 {
-                    // A file shorter than its stated length ends the read early without an error.
+                    //文件长度
+                    byte tempL = (byte)inputFile.ReadByte();
+                    byte tempH = (byte)inputFile.ReadByte();
+                    // Little-endian length: bytes 0x10 and 0x02 give 0x10 + 2 * 256 = 528.
+                    int byteBufLen = tempL + tempH * 256;
+                    // A file shorter than its stated length, or than the two length bytes, ends
+                    // the read early without an error.
                     for (int k = 0; k < byteBufLen; k++)
                     {
                         bytesParm[k] = inputFile.ReadByte();
@@ -2175,13 +2214,18 @@ namespace IxsaNor
 
         /// <summary>
         /// Rebinds the UDP socket to the picked local address and restarts both worker threads. The
-        /// first call, raised when the constructor selects the placeholder, is skipped.
+        /// first call, raised when the constructor selects the placeholder, is skipped. Picking the
+        /// placeholder again names no address, so the current socket and threads are kept.
         /// </summary>
         private void ComboBox_NetCardSelectedIndexChanged(object sender, EventArgs e)
         {
             if (netCardSelectFirst)
             {
                 netCardSelectFirst = false;
+                return;
+            }
+            if (comboBox_NetCard.SelectedIndex == 0)
+            {
                 return;
             }
             // On the first real pick nothing exists yet. The exception from the null fields is
