@@ -84,9 +84,9 @@ namespace IxsaNor
             }
 
             /// <summary>
-            /// Runs when channel 1's local port box loses focus. It rejects the reserved port 10006
-            /// and any port equal to another enabled channel's port, and each rejection puts back
-            /// the default 5001.
+            /// Runs when channel 1's local port box loses focus. It rejects text that is not a port
+            /// from 0 to 65535, the reserved port 10006 and any port equal to another enabled
+            /// channel's port, and each rejection puts back the default 5001.
             /// </summary>
             private void TextBox_CANET410Chan1LPortLeave(object sender, EventArgs e)
             {
@@ -95,12 +95,18 @@ namespace IxsaNor
                 UInt16 port3 = 0;
                 UInt16 port4 = 0;
 
-                // All four boxes are parsed, including disabled ones, so every box must hold a
-                // number from 0 to 65535. An empty box or a larger number makes Convert throw.
-                port1 = Convert.ToUInt16(textBox_CANET410Chan1LPort.Text.Trim());
-                port2 = Convert.ToUInt16(textBox_CANET410Chan2LPort.Text.Trim());
-                port3 = Convert.ToUInt16(textBox_CANET410Chan3LPort.Text.Trim());
-                port4 = Convert.ToUInt16(textBox_CANET410Chan4LPort.Text.Trim());
+                // All four boxes are parsed, including disabled ones. This box must hold a number
+                // from 0 to 65535; an empty box or a larger number puts back the default 5001. Any
+                // other box that does not parse counts as 0.
+                if (!UInt16.TryParse(textBox_CANET410Chan1LPort.Text.Trim(), out port1))
+                {
+                    MessageBox.Show("本地端口号必须是0到65535之间的数字！", "ERROR");
+                    textBox_CANET410Chan1LPort.Text = "5001";
+                    return;
+                }
+                UInt16.TryParse(textBox_CANET410Chan2LPort.Text.Trim(), out port2);
+                UInt16.TryParse(textBox_CANET410Chan3LPort.Text.Trim(), out port3);
+                UInt16.TryParse(textBox_CANET410Chan4LPort.Text.Trim(), out port4);
 
                 // The message calls 10006 the port taken by the tool's own configuration traffic,
                 // so no channel may use it. The method returns here, so the duplicate checks are
@@ -160,10 +166,15 @@ namespace IxsaNor
                 UInt16 port3 = 0;
                 UInt16 port4 = 0;
 
-                port1 = Convert.ToUInt16(textBox_CANET410Chan1LPort.Text.Trim());
-                port2 = Convert.ToUInt16(textBox_CANET410Chan2LPort.Text.Trim());
-                port3 = Convert.ToUInt16(textBox_CANET410Chan3LPort.Text.Trim());
-                port4 = Convert.ToUInt16(textBox_CANET410Chan4LPort.Text.Trim());
+                UInt16.TryParse(textBox_CANET410Chan1LPort.Text.Trim(), out port1);
+                if (!UInt16.TryParse(textBox_CANET410Chan2LPort.Text.Trim(), out port2))
+                {
+                    MessageBox.Show("本地端口号必须是0到65535之间的数字！", "ERROR");
+                    textBox_CANET410Chan2LPort.Text = "5002";
+                    return;
+                }
+                UInt16.TryParse(textBox_CANET410Chan3LPort.Text.Trim(), out port3);
+                UInt16.TryParse(textBox_CANET410Chan4LPort.Text.Trim(), out port4);
 
                 if (port2 == 10006)
                 {
@@ -210,10 +221,15 @@ namespace IxsaNor
                 UInt16 port3 = 0;
                 UInt16 port4 = 0;
 
-                port1 = Convert.ToUInt16(textBox_CANET410Chan1LPort.Text.Trim());
-                port2 = Convert.ToUInt16(textBox_CANET410Chan2LPort.Text.Trim());
-                port3 = Convert.ToUInt16(textBox_CANET410Chan3LPort.Text.Trim());
-                port4 = Convert.ToUInt16(textBox_CANET410Chan4LPort.Text.Trim());
+                UInt16.TryParse(textBox_CANET410Chan1LPort.Text.Trim(), out port1);
+                UInt16.TryParse(textBox_CANET410Chan2LPort.Text.Trim(), out port2);
+                if (!UInt16.TryParse(textBox_CANET410Chan3LPort.Text.Trim(), out port3))
+                {
+                    MessageBox.Show("本地端口号必须是0到65535之间的数字！", "ERROR");
+                    textBox_CANET410Chan3LPort.Text = "5003";
+                    return;
+                }
+                UInt16.TryParse(textBox_CANET410Chan4LPort.Text.Trim(), out port4);
 
                 if (port3 == 10006)
                 {
@@ -260,10 +276,15 @@ namespace IxsaNor
                 UInt16 port3 = 0;
                 UInt16 port4 = 0;
 
-                port1 = Convert.ToUInt16(textBox_CANET410Chan1LPort.Text.Trim());
-                port2 = Convert.ToUInt16(textBox_CANET410Chan2LPort.Text.Trim());
-                port3 = Convert.ToUInt16(textBox_CANET410Chan3LPort.Text.Trim());
-                port4 = Convert.ToUInt16(textBox_CANET410Chan4LPort.Text.Trim());
+                UInt16.TryParse(textBox_CANET410Chan1LPort.Text.Trim(), out port1);
+                UInt16.TryParse(textBox_CANET410Chan2LPort.Text.Trim(), out port2);
+                UInt16.TryParse(textBox_CANET410Chan3LPort.Text.Trim(), out port3);
+                if (!UInt16.TryParse(textBox_CANET410Chan4LPort.Text.Trim(), out port4))
+                {
+                    MessageBox.Show("本地端口号必须是0到65535之间的数字！", "ERROR");
+                    textBox_CANET410Chan4LPort.Text = "5004";
+                    return;
+                }
 
                 if (port4 == 10006)
                 {

@@ -195,12 +195,17 @@ namespace IxsaNor
             // and 0x1B. Other separators such as tabs or dashes stay in the string and make
             // Convert.ToByte throw.
             string hexString_ch1_crp = textBox_CANET410Chan1CRP.Text.Trim().Replace(" ", "");
-            // An odd count of hex digits is rejected before anything is written for this field.
-            // Every byte before this point has already been written to sendBuffer. An empty box
-            // passes this check and gives a zero-length payload.
+            // An odd count of hex digits, or more than 64 (32 bytes, the slot below), is rejected
+            // before anything is written for this field. Every byte before this point has already
+            // been written to sendBuffer. An empty box passes these checks and gives a zero-length
+            // payload.
             if ((hexString_ch1_crp.Length % 2) != 0)
             {
                 throw new ArgumentException("Hex string length must be even.");
+            }
+            if (hexString_ch1_crp.Length > 64)
+            {
+                throw new ArgumentException("Hex data must be at most 32 bytes.");
             }
             byte[] byteData_ch1_crp = new byte[hexString_ch1_crp.Length / 2];
             for (int i = 0; i < byteData_ch1_crp.Length; i++)
@@ -217,7 +222,7 @@ namespace IxsaNor
             sendBuffer[index++] = (byte)((System.Convert.ToUInt32(dataLength_ch1_crp) >> 16) & 0xFF);
             sendBuffer[index++] = (byte)((System.Convert.ToUInt32(dataLength_ch1_crp) >> 24) & 0xFF);
             Array.Copy(byteData_ch1_crp, 0, sendBuffer, index, byteData_ch1_crp.Length);
-            // The payload area is a fixed 32 bytes, whatever the real data length is. The next
+            // The payload area is a fixed 32 bytes, however few of them the data fills. The next
             // field always starts 32 bytes after the data start, so the length prefix is what
             // tells the receiver how many of those bytes count.
             index += 32;
@@ -332,12 +337,16 @@ namespace IxsaNor
                 Array.Copy(source1C, domainNameBytes_ch2_group6, Math.Min(source1C.Length, domainNameBytes_ch2_group6.Length));
             Array.Copy(domainNameBytes_ch2_group6, 0, sendBuffer, index, domainNameBytes_ch2_group6.Length);
             index += domainNameBytes_ch2_group6.Length;
-            // Same rules as the channel 1 data: spaces are removed, the length must be even, there
-            // is a 4-byte count, and the slot is 32 bytes.
+            // Same rules as the channel 1 data: spaces are removed, the length must be even and at
+            // most 32 bytes, there is a 4-byte count, and the slot is 32 bytes.
             string hexString_ch2_crp = textBox_CANET410Chan2CRP.Text.Trim().Replace(" ", "");
             if ((hexString_ch2_crp.Length % 2) != 0)
             {
                 throw new ArgumentException("Hex string length must be even.");
+            }
+            if (hexString_ch2_crp.Length > 64)
+            {
+                throw new ArgumentException("Hex data must be at most 32 bytes.");
             }
             byte[] byteData_ch2_crp = new byte[hexString_ch2_crp.Length / 2];
             for (int i = 0; i < byteData_ch2_crp.Length; i++)
@@ -463,6 +472,10 @@ namespace IxsaNor
             {
                 throw new ArgumentException("Hex string length must be even.");
             }
+            if (hexString_ch3_crp.Length > 64)
+            {
+                throw new ArgumentException("Hex data must be at most 32 bytes.");
+            }
             byte[] byteData_ch3_crp = new byte[hexString_ch3_crp.Length / 2];
             for (int i = 0; i < byteData_ch3_crp.Length; i++)
             {
@@ -586,6 +599,10 @@ namespace IxsaNor
             if ((hexString_ch4_crp.Length % 2) != 0)
             {
                 throw new ArgumentException("Hex string length must be even.");
+            }
+            if (hexString_ch4_crp.Length > 64)
+            {
+                throw new ArgumentException("Hex data must be at most 32 bytes.");
             }
             byte[] byteData_ch4_crp = new byte[hexString_ch4_crp.Length / 2];
             for (int i = 0; i < byteData_ch4_crp.Length; i++)

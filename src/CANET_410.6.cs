@@ -38,12 +38,21 @@ namespace IxsaNor
         private void Button_CANET410SaveCfgClick(object sender, System.EventArgs e)
         {
             int buffersize;
-            // The file image below overwrites the 12-byte request header; it is put back at the end.
+            // The file image below overwrites the 12-byte request header; it is put back at the end,
+            // or before an exception from a field that the record refuses leaves this handler.
             byte[] requestHeader = (byte[])sendBuffer.Clone();
 
             // The returned size is the total byte count to write, including the two header bytes
             // at offsets 0 and 1. The write loop starts at 0 and the header is stored at 0 and 1.
-            buffersize = loadCANET410CfgToBuffer(2);
+            try
+            {
+                buffersize = loadCANET410CfgToBuffer(2);
+            }
+            catch (Exception)
+            {
+                Array.Copy(requestHeader, sendBuffer, 12);
+                throw;
+            }
 
             // The header stores buffersize as two bytes, high byte first. For example 1234 =
             // 0x04D2 gives sendBuffer[0] = 0x04 and sendBuffer[1] = 0xD2. Only lengths up to 65535

@@ -336,6 +336,24 @@ namespace IxsaNor.Tests
             });
         }
         [Fact]
+        public void LocalPortPutsBackItsDefaultWhenEmptyOrAbove65535()
+        {
+            WithForm(form =>
+            {
+                for (int c = 1; c <= 4; c++)
+                {
+                    TextBox port = Box(form, "Chan" + c + "LPort");
+                    port.Text = c % 2 == 0 ? "" : "65536";
+                    Assert.Equal(new[] { "本地端口号必须是0到65535之间的数字！" }, Ui.Dialogs(() => Ui.Call(port, "OnLeave", EventArgs.Empty)));
+                    Assert.Equal((5000 + c).ToString(), port.Text);
+                }
+                Box(form, "Chan2LPort").Text = "";
+                Assert.Empty(Ui.Dialogs(() => Ui.Call(Box(form, "Chan1LPort"), "OnLeave", EventArgs.Empty)));
+                Assert.Equal("5001", Box(form, "Chan1LPort").Text);
+            });
+        }
+
+        [Fact]
         public void ChoosingTheCardBindsTheSocketAndStartsTheThreads()
         {
             WithDevice((form, gw) =>
@@ -392,6 +410,31 @@ namespace IxsaNor.Tests
                 Fill(form, 1);
                 Assert.Empty(Click(form, "Get"));
                 Assert.Equal(written, Fields(form));
+            });
+        }
+
+        [Fact]
+        public void CrpOver32BytesIsRefusedByWriteAndSave()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "canet_crp-" + Guid.NewGuid() + ".cfg");
+            string full = string.Join(" ", Enumerable.Repeat("5A", 32));
+            WithDevice((form, gw) =>
+            {
+                Search(form);
+                Fill(form, 0);
+                for (int c = 1; c <= 4; c++) Box(form, "Chan" + c + "CRP").Text = full;
+                for (int c = 1; c <= 4; c++)
+                {
+                    Box(form, "Chan" + c + "CRP").Text = full + " A5";
+                    Assert.Throws<ArgumentException>(() => Click(form, "Cfg"));
+                    Assert.Throws<ArgumentException>(() => Click(form, "SaveCfg", file));
+                    Box(form, "Chan" + c + "CRP").Text = full;
+                }
+                Assert.False(File.Exists(file));
+                Assert.Equal(new[] { "配置设备成功" }, Click(form, "Cfg"));
+                Assert.Equal(32, gw.Canet410Record[180 + 3 * 524 + 484]);
+                Assert.Empty(Click(form, "Get"));
+                Assert.Equal(full, Box(form, "Chan4CRP").Text);
             });
         }
 
