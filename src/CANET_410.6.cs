@@ -108,9 +108,14 @@ namespace IxsaNor
             openFileDialog_CANET410.RestoreDirectory = true;
             if (this.openFileDialog_CANET410.ShowDialog() == DialogResult.OK)
             {
-                // Closing the BinaryReader also closes the FileStream. A file under two bytes
-                // throws EndOfStreamException from the header reads, which sit outside the try.
+                // Closing the BinaryReader also closes the FileStream. A file under two bytes has
+                // no length header, so it is closed unread and the form keeps what it shows.
                 BinaryReader br = new BinaryReader(new System.IO.FileStream(this.openFileDialog_CANET410.FileName, FileMode.Open));
+                if (br.BaseStream.Length < 2)
+                {
+                    br.Close();
+                    return;
+                }
                 byte s1 = br.ReadByte();
                 byte s2 = br.ReadByte();
                 // The first two bytes of the file hold its total length, high byte first, the same
@@ -128,11 +133,13 @@ namespace IxsaNor
                     }
                 }
                 catch (EndOfStreamException) { }
+                // The file is closed before the refresh, so a field that the refresh refuses
+                // cannot leave it open.
+                br.Close();
 
                 // The form is refreshed from receiveBuffer after the copy. Any bytes not read from
                 // the file are shown as they already were.
                 refreshFormDisplay(0);  //刷新当前表单的显示
-                br.Close();
             }
         }
         private void TextBox_CANET410Chan1Group1StopIPTextChanged(object sender, EventArgs e)

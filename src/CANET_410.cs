@@ -626,8 +626,19 @@ namespace IxsaNor
 
             udpSocket = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
             // Binding to the chosen card's address makes broadcasts leave through that card, and
-            // replies sent to port 10007 arrive on this socket.
-            udpSocket.Bind(new IPEndPoint(addr, RECEIVE_PORT));
+            // replies sent to port 10007 arrive on this socket. If the address and port are taken
+            // (e.g. by a second instance), the socket is closed, the error shown, and no thread
+            // starts.
+            try
+            {
+                udpSocket.Bind(new IPEndPoint(addr, RECEIVE_PORT));
+            }
+            catch (SocketException ex)
+            {
+                udpSocket.Close();
+                MessageBox.Show(ex.Message, "ERROR");
+                return;
+            }
             // Without this option, SendTo to IPAddress.Broadcast throws a SocketException.
             udpSocket.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.Broadcast, 1); //设置广播
             // The threads start only now, after Bind and the option are in place, since both use
