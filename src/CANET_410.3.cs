@@ -495,8 +495,16 @@ namespace IxsaNor
                     sendBuffer[20] = (byte)MyTool.HexStringToUint(tempStride4[5]);
 
                     // The configuration is written from offset 21, after the MAC. The return value
-                    // is used as the total frame size.
-                    sendCount = loadCANET410CfgToBuffer(21);
+                    // is used as the total frame size. A field that the record refuses sends nothing.
+                    try
+                    {
+                        sendCount = loadCANET410CfgToBuffer(21);
+                    }
+                    catch (Exception)
+                    {
+                        MessageBox.Show("配置设备失败，请重试", "ERROR");
+                        return;
+                    }
 
                     // The length counts the configuration bytes plus the command byte and the 6
                     // MAC bytes. For example, if sendCount is 121, the length is 100 + 1 + 6 =

@@ -39,7 +39,7 @@ namespace IxsaNor
         {
             int buffersize;
             // The file image below overwrites the 12-byte request header; it is put back at the end,
-            // or before an exception from a field that the record refuses leaves this handler.
+            // or when a field that the record refuses ends the save before anything is written.
             byte[] requestHeader = (byte[])sendBuffer.Clone();
 
             // The returned size is the total byte count to write, including the two header bytes
@@ -51,7 +51,8 @@ namespace IxsaNor
             catch (Exception)
             {
                 Array.Copy(requestHeader, sendBuffer, 12);
-                throw;
+                MessageBox.Show("保存配置失败，请重试", "ERROR");
+                return;
             }
 
             // The header stores buffersize as two bytes, high byte first. For example 1234 =

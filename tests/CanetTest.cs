@@ -426,8 +426,8 @@ namespace IxsaNor.Tests
                 for (int c = 1; c <= 4; c++)
                 {
                     Box(form, "Chan" + c + "CRP").Text = full + " A5";
-                    Assert.Throws<ArgumentException>(() => Click(form, "Cfg"));
-                    Assert.Throws<ArgumentException>(() => Click(form, "SaveCfg", file));
+                    Assert.Equal(new[] { "配置设备失败，请重试" }, Click(form, "Cfg"));
+                    Assert.Equal(new[] { "保存配置失败，请重试" }, Click(form, "SaveCfg", file));
                     Box(form, "Chan" + c + "CRP").Text = full;
                 }
                 Assert.False(File.Exists(file));
