@@ -38,12 +38,22 @@ namespace IxsaNor
         private void Button_CANET410SaveCfgClick(object sender, System.EventArgs e)
         {
             int buffersize;
-            // The file image below overwrites the 12-byte request header; it is put back at the end.
+            // The file image below overwrites the 12-byte request header; it is put back at the end,
+            // or when a field that the record refuses ends the save before anything is written.
             byte[] requestHeader = (byte[])sendBuffer.Clone();
 
             // The returned size is the total byte count to write, including the two header bytes
             // at offsets 0 and 1. The write loop starts at 0 and the header is stored at 0 and 1.
-            buffersize = loadCANET410CfgToBuffer(2);
+            try
+            {
+                buffersize = loadCANET410CfgToBuffer(2);
+            }
+            catch (Exception)
+            {
+                Array.Copy(requestHeader, sendBuffer, 12);
+                MessageBox.Show("保存配置失败，请重试", "ERROR");
+                return;
+            }
 
             // The header stores buffersize as two bytes, high byte first. For example 1234 =
             // 0x04D2 gives sendBuffer[0] = 0x04 and sendBuffer[1] = 0xD2. Only lengths up to 65535
@@ -99,9 +109,14 @@ namespace IxsaNor
             openFileDialog_CANET410.RestoreDirectory = true;
             if (this.openFileDialog_CANET410.ShowDialog() == DialogResult.OK)
             {
-                // Closing the BinaryReader also closes the FileStream. A file under two bytes
-                // throws EndOfStreamException from the header reads, which sit outside the try.
+                // Closing the BinaryReader also closes the FileStream. A file under two bytes has
+                // no length header, so it is closed unread and the form keeps what it shows.
                 BinaryReader br = new BinaryReader(new System.IO.FileStream(this.openFileDialog_CANET410.FileName, FileMode.Open));
+                if (br.BaseStream.Length < 2)
+                {
+                    br.Close();
+                    return;
+                }
                 byte s1 = br.ReadByte();
                 byte s2 = br.ReadByte();
                 // The first two bytes of the file hold its total length, high byte first, the same
@@ -119,11 +134,13 @@ namespace IxsaNor
                     }
                 }
                 catch (EndOfStreamException) { }
+                // The file is closed before the refresh, so a field that the refresh refuses
+                // cannot leave it open.
+                br.Close();
 
                 // The form is refreshed from receiveBuffer after the copy. Any bytes not read from
                 // the file are shown as they already were.
                 refreshFormDisplay(0);  //刷新当前表单的显示
-                br.Close();
             }
         }
         private void TextBox_CANET410Chan1Group1StopIPTextChanged(object sender, EventArgs e)
