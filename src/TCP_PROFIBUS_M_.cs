@@ -539,64 +539,77 @@ namespace IxsaNor
             {
                 textBox_CfgData.Text = textBox_CfgData.Text.Substring(0, textBox_CfgData.Text.Length - 1);
             }
-            string[] modulesSG = textBox_CfgData.Text.Split(',');
-            textBox_CfgLen.Text = modulesSG.Length.ToString();
-            ((GSD_File)treeView_Slave.SelectedNode.Tag).cfgLen = Convert.ToByte(modulesSG.Length);
-
-            for (Int32 k = 0; k < modulesSG.Length; k++)
+            GSD_File slv = (GSD_File)treeView_Slave.SelectedNode.Tag;
+            Byte[] oldData = (Byte[])slv.cfgData.Clone();
+            Byte oldLen = slv.cfgLen;
+            try
             {
-                ((GSD_File)treeView_Slave.SelectedNode.Tag).cfgData[k] = Convert.ToByte(modulesSG[k], 16);
-            }
+                string[] modulesSG = textBox_CfgData.Text.Split(',');
+                textBox_CfgLen.Text = modulesSG.Length.ToString();
+                ((GSD_File)treeView_Slave.SelectedNode.Tag).cfgLen = Convert.ToByte(modulesSG.Length);
 
-            Int32 cfgIndex;
-            Byte inlen, outlen;
-            inlen = 0;
-            outlen = 0;
-            for (cfgIndex = 0; cfgIndex < modulesSG.Length; cfgIndex++)
-            {
-                Byte cfg = Convert.ToByte(modulesSG[cfgIndex], 16);
-                if ((cfg & 0x10) == 0x10) //输入输出都有一定是0x30
+                for (Int32 k = 0; k < modulesSG.Length; k++)
                 {
-                    if ((cfg & 0x40) == 0x40)
-                        inlen += Convert.ToByte(((cfg & 0xF) + 1) * 2);
-                    else
-                        inlen += Convert.ToByte(((cfg & 0xF) + 1));
+                    ((GSD_File)treeView_Slave.SelectedNode.Tag).cfgData[k] = Convert.ToByte(modulesSG[k], 16);
                 }
-                if ((cfg & 0x20) == 0x20)
+
+                Int32 cfgIndex;
+                Byte inlen, outlen;
+                inlen = 0;
+                outlen = 0;
+                for (cfgIndex = 0; cfgIndex < modulesSG.Length; cfgIndex++)
                 {
-                    if ((cfg & 0x40) == 0x40)
-                        outlen += Convert.ToByte(((cfg & 0xF) + 1) * 2);
-                    else
-                        outlen += Convert.ToByte(((cfg & 0xF) + 1));
-                }
-                if ((cfg & 0x30) == 0x00)       //占位符都是0x00
-                {
-                    byte setnum = Convert.ToByte(cfg & 0xF);
-                    if ((cfg & 0x80) == 0x80)   //放了两个字节
+                    Byte cfg = Convert.ToByte(modulesSG[cfgIndex], 16);
+                    if ((cfg & 0x10) == 0x10) //输入输出都有一定是0x30
                     {
-                        cfgIndex++;
-                        byte cfg1 = Convert.ToByte(modulesSG[cfgIndex], 16);
-                        if ((cfg1 & 0x40) == 0x40)
-                            outlen += Convert.ToByte(((cfg1 & 0x3F) + 1) * 2);
+                        if ((cfg & 0x40) == 0x40)
+                            inlen += Convert.ToByte(((cfg & 0xF) + 1) * 2);
                         else
-                            outlen += Convert.ToByte(((cfg1 & 0x3F) + 1));
+                            inlen += Convert.ToByte(((cfg & 0xF) + 1));
                     }
-                    if ((cfg & 0x40) == 0x40)   //放了两个字节
+                    if ((cfg & 0x20) == 0x20)
                     {
-                        cfgIndex++;
-                        byte cfg1 = Convert.ToByte(modulesSG[cfgIndex], 16);
-                        if ((cfg1 & 0x40) == 0x40)
-                            inlen += Convert.ToByte(((cfg1 & 0x3F) + 1) * 2);
+                        if ((cfg & 0x40) == 0x40)
+                            outlen += Convert.ToByte(((cfg & 0xF) + 1) * 2);
                         else
-                            inlen += Convert.ToByte(((cfg1 & 0x3F) + 1));
+                            outlen += Convert.ToByte(((cfg & 0xF) + 1));
                     }
-                    cfgIndex += setnum;
+                    if ((cfg & 0x30) == 0x00)       //占位符都是0x00
+                    {
+                        byte setnum = Convert.ToByte(cfg & 0xF);
+                        if ((cfg & 0x80) == 0x80)   //放了两个字节
+                        {
+                            cfgIndex++;
+                            byte cfg1 = Convert.ToByte(modulesSG[cfgIndex], 16);
+                            if ((cfg1 & 0x40) == 0x40)
+                                outlen += Convert.ToByte(((cfg1 & 0x3F) + 1) * 2);
+                            else
+                                outlen += Convert.ToByte(((cfg1 & 0x3F) + 1));
+                        }
+                        if ((cfg & 0x40) == 0x40)   //放了两个字节
+                        {
+                            cfgIndex++;
+                            byte cfg1 = Convert.ToByte(modulesSG[cfgIndex], 16);
+                            if ((cfg1 & 0x40) == 0x40)
+                                inlen += Convert.ToByte(((cfg1 & 0x3F) + 1) * 2);
+                            else
+                                inlen += Convert.ToByte(((cfg1 & 0x3F) + 1));
+                        }
+                        cfgIndex += setnum;
+                    }
                 }
+                textBox_Inlen.Text = inlen.ToString();
+                textBox_OutLen.Text = outlen.ToString();
+                ((GSD_File)treeView_Slave.SelectedNode.Tag).inLen = inlen;
+                ((GSD_File)treeView_Slave.SelectedNode.Tag).outLen = outlen;
             }
-            textBox_Inlen.Text = inlen.ToString();
-            textBox_OutLen.Text = outlen.ToString();
-            ((GSD_File)treeView_Slave.SelectedNode.Tag).inLen = inlen;
-            ((GSD_File)treeView_Slave.SelectedNode.Tag).outLen = outlen;
+            catch (Exception)
+            {
+                slv.cfgData = oldData;
+                slv.cfgLen = oldLen;
+                MessageBox.Show("CfgData错误", "ERROR");
+                transParmToWin(slv);
+            }
         }
         /////////////////////////////////////////////////////////////////
         //参数数据
@@ -618,12 +631,25 @@ namespace IxsaNor
             {
                 textBox_PrmData.Text = textBox_PrmData.Text.Substring(0, textBox_PrmData.Text.Length - 1);
             }
-            string[] modulesSG = textBox_PrmData.Text.Split(',');
-            textBox_PrmLen.Text = modulesSG.Length.ToString();
-            ((GSD_File)treeView_Slave.SelectedNode.Tag).prmLen = Convert.ToByte(modulesSG.Length);
-            for (Int32 k = 0; k < modulesSG.Length; k++)
+            GSD_File slv = (GSD_File)treeView_Slave.SelectedNode.Tag;
+            Byte[] oldData = (Byte[])slv.prmData.Clone();
+            Byte oldLen = slv.prmLen;
+            try
             {
-                ((GSD_File)treeView_Slave.SelectedNode.Tag).prmData[k] = Convert.ToByte(modulesSG[k], 16);
+                string[] modulesSG = textBox_PrmData.Text.Split(',');
+                textBox_PrmLen.Text = modulesSG.Length.ToString();
+                ((GSD_File)treeView_Slave.SelectedNode.Tag).prmLen = Convert.ToByte(modulesSG.Length);
+                for (Int32 k = 0; k < modulesSG.Length; k++)
+                {
+                    ((GSD_File)treeView_Slave.SelectedNode.Tag).prmData[k] = Convert.ToByte(modulesSG[k], 16);
+                }
+            }
+            catch (Exception)
+            {
+                slv.prmData = oldData;
+                slv.prmLen = oldLen;
+                MessageBox.Show("PrmData错误", "ERROR");
+                transParmToWin(slv);
             }
         }
 
@@ -893,6 +919,12 @@ namespace IxsaNor
             {
                 if (listBox_Device.SelectedItems.Contains(listBox_Device.Items[num]))//有选中的情况
                 {
+                    UInt16 tvalue;
+                    if (!UInt16.TryParse(textBox_TcpTimoMs.Text, out tvalue))
+                    {
+                        MessageBox.Show("TCP接收超时错误", "ERROR");
+                        return;
+                    }
                     string serveraddr = listBox_Device.Items[num].ToString().Substring(0, 17);
                     string[] mac = serveraddr.Split(':');
                     sendBuffer[15] = (byte)COMMAND_._CFG_DEV;
@@ -988,7 +1020,6 @@ namespace IxsaNor
                     j += 4;
                     MyTool.getIpFromString(sendBuffer, j, textBox_GwAddr.Text.Trim());
                     j += 4;
-                    UInt16 tvalue = Convert.ToUInt16(textBox_TcpTimoMs.Text);
                     sendBuffer[j++] = Convert.ToByte(tvalue & 0xFF);
                     sendBuffer[j++] = Convert.ToByte(tvalue >> 8 & 0xFF);
 
@@ -1043,7 +1074,12 @@ namespace IxsaNor
             j += 4;
             MyTool.getIpFromString(cfg, j, textBox_GwAddr.Text);
             j += 4;
-            UInt16 tvalue = Convert.ToUInt16(textBox_TcpTimoMs.Text);
+            UInt16 tvalue;
+            if (!UInt16.TryParse(textBox_TcpTimoMs.Text, out tvalue))
+            {
+                MessageBox.Show("TCP接收超时错误", "ERROR");
+                return;
+            }
             cfg[j++] = Convert.ToByte(tvalue & 0xFF);
             cfg[j++] = Convert.ToByte(tvalue >> 8 & 0xFF);
             //////////////////////////////////////////////////////////////

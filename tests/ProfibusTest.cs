@@ -179,6 +179,17 @@ namespace IxsaNor.Tests
         }
 
         [Fact]
+        public void CfgOrPrmDataThatIsNoHexIsRefused()
+        {
+            AddSlave();
+            foreach (string[] bad in new[] { new[] { "textBox_CfgData", "13,zz", "CfgData错误" }, new[] { "textBox_CfgData", "13,80", "CfgData错误" }, new[] { "textBox_PrmData", "01,zz", "PrmData错误" } })
+            {
+                Assert.Equal(new[] { bad[2] }, Ui.Dialogs(() => Type(bad[0], bad[1])));
+                Assert.Equal(SLAVE + "/" + SLAVE, Text(Slave(1)) + "/" + Shown());
+            }
+        }
+
+        [Fact]
         public void ChoosingTheCardBindsIt()
         {
             ComboBox card = Get<ComboBox>("comboBox_NetCard");
@@ -228,6 +239,16 @@ namespace IxsaNor.Tests
             Assert.Equal(3, Get<TreeView>("treeView_Slave").Nodes.Count);
             Assert.Equal(written, Text(Slave(1)) + "/" + Text(Slave(2)));
             Assert.Equal("10.1.2.3|255.255.255.0|192.168.1.1|500|2", Device());
+        }
+
+        [Fact]
+        public void ATimeoutThatIsNoUInt16IsRefusedBeforeWriteOrSave()
+        {
+            Connect();
+            AddSlave();
+            Type("textBox_TcpTimoMs", "65536");
+            Assert.Equal(new[] { "TCP接收超时错误" }, Ui.Dialogs(() => Get<Button>("button_CfgGw").PerformClick()));
+            Assert.Equal(new[] { "TCP接收超时错误" }, Ui.Dialogs(() => Get<Button>("button_SaveCfg").PerformClick()));
         }
 
         [Fact]
