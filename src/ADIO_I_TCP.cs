@@ -27,8 +27,8 @@ namespace IxsaNor
 		public int dataGridViewChangeFlag = 0;
 
 		//UDP通讯
-		private System.Threading.Thread t1;//后台发送线程
-		private System.Threading.Thread t2;//后台接收线程
+		private System.Threading.Thread sendThread;//后台发送线程
+		private System.Threading.Thread receiveThread;//后台接收线程
 		public byte[] sendBuffer = new byte[65536];
 		public byte[] receiveBuffer = new byte[65536];
 		public Socket udpSocket;
@@ -127,12 +127,12 @@ namespace IxsaNor
 		private void createSendReceiveThread()
 		{
 			//创建发送线程
-			t1 = new Thread(sendMsg);
-			t1.Start();
+			sendThread = new Thread(sendMsg);
+			sendThread.Start();
 
 			//创建接受线程
-			t2 = new Thread(receiveMsg);
-			t2.Start();
+			receiveThread = new Thread(receiveMsg);
+			receiveThread.Start();
 		}
 
 		//发送线程
@@ -189,8 +189,8 @@ namespace IxsaNor
 		//窗体关闭
 		private void ADIO_I_TCPFormClosing(object sender, FormClosingEventArgs e)
 		{
-			t1.Abort();
-			t2.Abort();
+			sendThread.Abort();
+			receiveThread.Abort();
 			udpSocket.Close();
 			Environment.Exit(0);
 		}

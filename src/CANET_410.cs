@@ -34,8 +34,8 @@ namespace IxsaNor
         const byte COMMAND_RECOVER = 4;
         const byte COMMAND_GET = 5;
 
-        Thread t1;
-        Thread t2;
+        Thread sendThread;
+        Thread receiveThread;
         public Socket udpSocket;
         /// <summary>
         /// 65536 bytes is larger than any IPv4 UDP datagram, so one buffer always holds a full
@@ -506,10 +506,10 @@ namespace IxsaNor
         /// </summary>
         private void createSendReceiveThread()
         {
-            t1 = new Thread(sendMsg);
-            t1.Start();
-            t2 = new Thread(receiveMsg);
-            t2.Start();
+            sendThread = new Thread(sendMsg);
+            sendThread.Start();
+            receiveThread = new Thread(receiveMsg);
+            receiveThread.Start();
         }
 
         /// <summary>
@@ -574,16 +574,16 @@ namespace IxsaNor
         }
 
         /// <summary>
-        /// t1, t2 and udpSocket are still null if no card was ever chosen, so the calls here can
-        /// throw; that exception is ignored. Environment.Exit then ends the process whatever state
-        /// the threads are in.
+        /// sendThread, receiveThread and udpSocket are still null if no card was ever chosen, so the
+        /// calls here can throw; that exception is ignored. Environment.Exit then ends the process
+        /// whatever state the threads are in.
         /// </summary>
         private void CANET_410FormClosing(object sender, FormClosingEventArgs e)
         {
             try
             {
-                t1.Abort();
-                t2.Abort();
+                sendThread.Abort();
+                receiveThread.Abort();
                 udpSocket.Close();
             }
             catch (Exception)
@@ -607,13 +607,13 @@ namespace IxsaNor
             // on the same address would fail with a SocketException.
             try
             {
-                if (t1 != null && t1.IsAlive)
+                if (sendThread != null && sendThread.IsAlive)
                 {
-                    t1.Abort();
+                    sendThread.Abort();
                 }
-                if (t2 != null && t2.IsAlive)
+                if (receiveThread != null && receiveThread.IsAlive)
                 {
-                    t2.Abort();
+                    receiveThread.Abort();
                 }
                 udpSocket?.Close();
             }

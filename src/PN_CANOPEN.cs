@@ -166,8 +166,8 @@ namespace IxsaNor
         private const UInt16 SEND_PORT = 10006;
         private const UInt16 RECEIVE_PORT = 10007;
 
-        private Thread t1;
-        private Thread t2;
+        private Thread sendThread;
+        private Thread receiveThread;
 
         private Socket udpSocket;
 
@@ -400,11 +400,11 @@ namespace IxsaNor
         /// </summary>
         private void createSendReceiveThread()
         {
-            t1 = new Thread(sendMsg);
-            t1.Start();
+            sendThread = new Thread(sendMsg);
+            sendThread.Start();
 
-            t2 = new Thread(receiveMsg);
-            t2.Start();
+            receiveThread = new Thread(receiveMsg);
+            receiveThread.Start();
         }
 
         /// <summary>
@@ -923,8 +923,8 @@ namespace IxsaNor
         {
             try
             {
-                t1.Abort();
-                t2.Abort();
+                sendThread.Abort();
+                receiveThread.Abort();
                 udpSocket.Close();
             }
             catch (Exception)
@@ -2232,8 +2232,8 @@ namespace IxsaNor
             // swallowed so the bind still runs.
             try
             {
-                t1.Abort();
-                t2.Abort();
+                sendThread.Abort();
+                receiveThread.Abort();
                 udpSocket.Close();
             }
             catch (Exception)

@@ -24,8 +24,8 @@ namespace IxsaNor
 		const byte COMMAND_GET = 0x05;
 		const byte COMMAND_ERASE = 0x06;
 		const byte COMMAND_UPDATE = 0x07;
-		Thread t1;
-		Thread t2;
+		Thread sendThread;
+		Thread receiveThread;
 		public Socket udpSocket;
 		public int sendFlag = 0;
 		public int sendCount = 0;
@@ -140,10 +140,10 @@ namespace IxsaNor
 		
 		void createSendReceiveThread()
 		{
-			t1 = new Thread(new ThreadStart(sendMsg));    //使用Thread类创建线程
-            t1.Start();                                   //开启线程
-			t2 = new Thread(new ThreadStart(receiveMsg));    //使用Thread类创建线程
-			t2.Start();                                   //开启线程
+			sendThread = new Thread(new ThreadStart(sendMsg));    //使用Thread类创建线程
+            sendThread.Start();                                   //开启线程
+			receiveThread = new Thread(new ThreadStart(receiveMsg));    //使用Thread类创建线程
+			receiveThread.Start();                                   //开启线程
 		}
 		void sendMsg()
 		{
@@ -195,8 +195,8 @@ namespace IxsaNor
 		}
 		void TCP232_110FormClosing(object sender,FormClosingEventArgs e)
 		{
-			t1.Abort();
-			t2.Abort();
+			sendThread.Abort();
+			receiveThread.Abort();
 			udpSocket.Close();
 			Environment.Exit(0);
 		}

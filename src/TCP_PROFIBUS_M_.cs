@@ -14,8 +14,8 @@ namespace IxsaNor
     {
         const UInt16 SEND_PORT = 10006;
         const UInt16 RECEIVE_PORT = 10007;
-        Thread t1;
-        Thread t2;
+        Thread sendThread;
+        Thread receiveThread;
         Socket udpSocket;
         int sendFlag = 0;
         int sendCount = 0;
@@ -328,10 +328,10 @@ namespace IxsaNor
         //创建接收线程方法
         private void createSendReceiveThread()
         {
-            t1 = new Thread(sendMsg);
-            t1.Start();
-            t2 = new Thread(receiveMsg);
-            t2.Start();
+            sendThread = new Thread(sendMsg);
+            sendThread.Start();
+            receiveThread = new Thread(receiveMsg);
+            receiveThread.Start();
         }
 
         private void sendMsg()
@@ -1196,8 +1196,8 @@ namespace IxsaNor
             //先终止线程再关闭socket
             try
             {
-                t1.Abort();
-                t2.Abort();
+                sendThread.Abort();
+                receiveThread.Abort();
                 udpSocket.Close();
             }
             catch (Exception) { }
@@ -1214,8 +1214,8 @@ namespace IxsaNor
         {
             try
             {
-                t1.Abort();
-                t2.Abort();
+                sendThread.Abort();
+                receiveThread.Abort();
                 udpSocket.Close();
             }
             catch (Exception) { }

@@ -359,7 +359,7 @@ namespace IxsaNor.Tests
             WithDevice((form, gw) =>
             {
                 Assert.Equal(new IPEndPoint(IPAddress.Parse("10.10.0.1"), 10007), form.udpSocket.LocalEndPoint);
-                Assert.True(C<Thread>(form, "t1").IsAlive && C<Thread>(form, "t2").IsAlive);
+                Assert.True(C<Thread>(form, "sendThread").IsAlive && C<Thread>(form, "receiveThread").IsAlive);
             });
         }
 

@@ -195,7 +195,7 @@ namespace IxsaNor.Tests
             ComboBox card = Get<ComboBox>("comboBox_NetCard");
             card.SelectedIndex = card.FindString("10.10.0.1(");
             Assert.Equal(new IPEndPoint(IPAddress.Parse("10.10.0.1"), 10007), Get<System.Net.Sockets.Socket>("udpSocket").LocalEndPoint);
-            Assert.True(Get<Thread>("t2").IsAlive);
+            Assert.True(Get<Thread>("receiveThread").IsAlive);
         }
 
         [Fact]

@@ -46,7 +46,7 @@ namespace IxsaNor.Tests
         /// <summary>Aborts the form's two threads, closes its socket and hides it.</summary>
         public static void End(Form form)
         {
-            foreach (string t in new[] { "t1", "t2" })
+            foreach (string t in new[] { "sendThread", "receiveThread" })
             {
                 Thread thread = Get(form, t) as Thread;
                 if (thread != null) thread.Abort();
