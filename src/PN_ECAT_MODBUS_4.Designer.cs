@@ -40,7 +40,7 @@ namespace IxsaNor
         }
 
         //DataGridView  rows number add or remove
-        private void dataGridView_TCP110Slot_addOrRemoveRows(int port)
+        private void dataGridView_CmdList_addOrRemoveRows(int port)
         {
             TextBox textBox_CmdNum = new TextBox[] { textBox_CmdNum_1, textBox_CmdNum_2, textBox_CmdNum_3, textBox_CmdNum_4 }[port - 1];
             DataGridView dataGridView_CmdList = new DataGridView[] { dataGridView_CmdList_1, dataGridView_CmdList_2, dataGridView_CmdList_3, dataGridView_CmdList_4 }[port - 1];
@@ -74,22 +74,22 @@ namespace IxsaNor
         //DataGridView 行数添加删除
         private void TextBox_CmdNum_1Leave(object sender, EventArgs e)
         {
-            dataGridView_TCP110Slot_addOrRemoveRows(1);
+            dataGridView_CmdList_addOrRemoveRows(1);
         }
 
         private void TextBox_CmdNum_2Leave(object sender, EventArgs e)
         {
-            dataGridView_TCP110Slot_addOrRemoveRows(2);
+            dataGridView_CmdList_addOrRemoveRows(2);
         }
 
         private void TextBox_CmdNum_3Leave(object sender, EventArgs e)
         {
-            dataGridView_TCP110Slot_addOrRemoveRows(3);
+            dataGridView_CmdList_addOrRemoveRows(3);
         }
 
         private void TextBox_CmdNum_4Leave(object sender, EventArgs e)
         {
-            dataGridView_TCP110Slot_addOrRemoveRows(4);
+            dataGridView_CmdList_addOrRemoveRows(4);
         }
 
         protected override void Dispose(bool disposing)

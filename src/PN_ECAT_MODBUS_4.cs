@@ -20,13 +20,13 @@ namespace IxsaNor
             // Ports in mode 1 get their command count set to "0" before any addresses are worked
             // out. Both passes below skip them.
             if (comboBox_Mode_1.SelectedIndex == 1)
-            { textBox_CmdNum_1.Text = "0"; dataGridView_TCP110Slot_addOrRemoveRows(1); }
+            { textBox_CmdNum_1.Text = "0"; dataGridView_CmdList_addOrRemoveRows(1); }
             if (comboBox_Mode_2.SelectedIndex == 1)
-            { textBox_CmdNum_2.Text = "0";  dataGridView_TCP110Slot_addOrRemoveRows(2); }
+            { textBox_CmdNum_2.Text = "0";  dataGridView_CmdList_addOrRemoveRows(2); }
             if (comboBox_Mode_3.SelectedIndex == 1)
-            { textBox_CmdNum_3.Text = "0";  dataGridView_TCP110Slot_addOrRemoveRows(3); }
+            { textBox_CmdNum_3.Text = "0";  dataGridView_CmdList_addOrRemoveRows(3); }
             if (comboBox_Mode_4.SelectedIndex == 1)
-            { textBox_CmdNum_4.Text = "0";  dataGridView_TCP110Slot_addOrRemoveRows(4); }
+            { textBox_CmdNum_4.Text = "0";  dataGridView_CmdList_addOrRemoveRows(4); }
 
             // inAddr counts bits during the monitor pass and bytes after it. outAddr always counts
             // bytes. Both counters carry across the ports in order 1 to 4, so adding, removing or
