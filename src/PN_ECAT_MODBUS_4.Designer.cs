@@ -44,7 +44,7 @@ namespace IxsaNor
         {
             TextBox textBox_CmdNum = new TextBox[] { textBox_CmdNum_1, textBox_CmdNum_2, textBox_CmdNum_3, textBox_CmdNum_4 }[port - 1];
             DataGridView dataGridView_CmdList = new DataGridView[] { dataGridView_CmdList_1, dataGridView_CmdList_2, dataGridView_CmdList_3, dataGridView_CmdList_4 }[port - 1];
-            int cmdNum = Convert.ToInt32(textBox_CmdNum.Text.ToString().Trim());
+            int cmdNum = Convert.ToInt32(textBox_CmdNum.Text.Trim());
             if (cmdNum > 64)
             {
                 textBox_CmdNum.Text = "64";
