@@ -199,7 +199,7 @@ namespace IxsaNor
 		/*** ADIO-I_TCP API Function ***/
 
 		//搜索TCP-IO设备
-		private void Button_TCPIO110SearchClick(object sender, EventArgs e)
+		private void Button_SearchClick(object sender, EventArgs e)
 		{
 			byte[] buffer = new byte[33];
 
@@ -248,7 +248,7 @@ namespace IxsaNor
 		}
 
 		//参数获取
-		private void Button_TCPIO110GetClick(object sender, EventArgs e)
+		private void Button_GetClick(object sender, EventArgs e)
 		{
 			for (int i = 0; i < listBox_IO_I_TCP.Items.Count; i++)
 			{
@@ -349,7 +349,7 @@ namespace IxsaNor
 		}
 
 		//参数配置
-		private void Button_TCPIO110CfgClick(object sender, EventArgs e)
+		private void Button_CfgClick(object sender, EventArgs e)
 		{
 			for (int i = 0; i < listBox_IO_I_TCP.Items.Count; i++)
 			{
@@ -374,7 +374,7 @@ namespace IxsaNor
 
 					sendBuffer[21] = 0x00;//bit16-bit31 (255-16):16
 
-					sendCount = loadTCPIO110Cfg0ToBuffer(22);
+					sendCount = loadCfg0ToBuffer(22);
 					sendBuffer[12] = (byte)((sendCount - 14) / 256);
 					sendBuffer[13] = (byte)((sendCount - 14) % 256);
 
@@ -411,7 +411,7 @@ namespace IxsaNor
 							sendBuffer[22] = 16;
 						}
 
-						sendCount = loadTCPIO100Cfg1_64ToBuffer(23, k, sendBuffer[22]);
+						sendCount = loadCfg1_64ToBuffer(23, k, sendBuffer[22]);
 
 						sendBuffer[12] = (byte)((sendCount - 14) / 256);
 						sendBuffer[13] = (byte)((sendCount - 14) % 256);
@@ -449,7 +449,7 @@ namespace IxsaNor
 		}
 
 		//设备重启
-		private void Button_TCPIO110ResetClick(object sender, EventArgs e)
+		private void Button_ResetClick(object sender, EventArgs e)
 		{
 			for (int i = 0; i < listBox_IO_I_TCP.Items.Count; i++)
 			{
@@ -497,7 +497,7 @@ namespace IxsaNor
 		}
 
 		//恢复出厂设置
-		private void Button_TCPIO110RecoverClick(object sender, EventArgs e)
+		private void Button_RecoverClick(object sender, EventArgs e)
 		{
 			for (int i = 0; i < listBox_IO_I_TCP.Items.Count; i++)
 			{
@@ -545,7 +545,7 @@ namespace IxsaNor
 		}
 
 		//设备配置---------------0
-		private int loadTCPIO110Cfg0ToBuffer(int offset)
+		private int loadCfg0ToBuffer(int offset)
 		{
 			int off = offset;
 
@@ -609,7 +609,7 @@ namespace IxsaNor
 
 
 		//设备配置---------------1--64
-		private int loadTCPIO100Cfg1_64ToBuffer(int offset, int slotStart, int slotNum)
+		private int loadCfg1_64ToBuffer(int offset, int slotStart, int slotNum)
 		{
 			ushort addr = 0;
 			int off = offset;
@@ -989,7 +989,7 @@ namespace IxsaNor
 
 			off += 12;//Reserve[12]
 
-			dataGridView_TCP110Slot_addOrRemoveRows();
+			dataGridView_Slot_addOrRemoveRows();
 		}
 
 		//设备参数界面刷新---------------------1--64
@@ -1333,7 +1333,7 @@ namespace IxsaNor
 		}
 
 		//设备固件升级
-		private void Button_TCPIO110UpdateClick(object sender, EventArgs e)
+		private void Button_UpdateClick(object sender, EventArgs e)
 		{
 			for (int i = 0; i < listBox_IO_I_TCP.Items.Count; i++)
 			{
@@ -1456,7 +1456,7 @@ namespace IxsaNor
 		}
 
 		//界面IO板类型配置
-		private void DataGridView_TCPIO110SlotCellValueChanged(object sender, DataGridViewCellEventArgs e)
+		private void DataGridView_SlotCellValueChanged(object sender, DataGridViewCellEventArgs e)
 		{
 			//防止用户数据乱输
 			if (dataGridViewChangeFlag != 0)
@@ -1683,7 +1683,7 @@ namespace IxsaNor
 		}
 
 		//DataGridView  rows number add or remove
-		private void dataGridView_TCP110Slot_addOrRemoveRows()
+		private void dataGridView_Slot_addOrRemoveRows()
 		{
 			int boardNum;
 			if (!int.TryParse(textBox_BoardNum.Text.Trim(), out boardNum) || boardNum < 0)
@@ -1717,13 +1717,13 @@ namespace IxsaNor
 		}
 
 		//DataGridView 行数添加删除
-		private void TextBox_TCPIO110BoardNumLeave(object sender, EventArgs e)
+		private void TextBox_BoardNumLeave(object sender, EventArgs e)
 		{
-			dataGridView_TCP110Slot_addOrRemoveRows();
+			dataGridView_Slot_addOrRemoveRows();
 		}
 
 		//DataGridView error 防止控制台报异常错误
-		private void DataGridView_TCPIO110SlotDataError(object sender, DataGridViewDataErrorEventArgs e)
+		private void DataGridView_SlotDataError(object sender, DataGridViewDataErrorEventArgs e)
 		{
 
 		}
@@ -2032,7 +2032,7 @@ namespace IxsaNor
 			this.button_Get.TabIndex = 17;
 			this.button_Get.Text = "获取设备参数";
 			this.button_Get.UseVisualStyleBackColor = true;
-			this.button_Get.Click += new System.EventHandler(this.Button_TCPIO110GetClick);
+			this.button_Get.Click += new System.EventHandler(this.Button_GetClick);
 			// 
 			// button_Recover
 			// 
@@ -2044,7 +2044,7 @@ namespace IxsaNor
 			this.button_Recover.TabIndex = 16;
 			this.button_Recover.Text = "恢复出厂设置";
 			this.button_Recover.UseVisualStyleBackColor = true;
-			this.button_Recover.Click += new System.EventHandler(this.Button_TCPIO110RecoverClick);
+			this.button_Recover.Click += new System.EventHandler(this.Button_RecoverClick);
 			// 
 			// button_Search
 			// 
@@ -2056,7 +2056,7 @@ namespace IxsaNor
 			this.button_Search.TabIndex = 13;
 			this.button_Search.Text = "搜索设备";
 			this.button_Search.UseVisualStyleBackColor = true;
-			this.button_Search.Click += new System.EventHandler(this.Button_TCPIO110SearchClick);
+			this.button_Search.Click += new System.EventHandler(this.Button_SearchClick);
 			// 
 			// button_Reset
 			// 
@@ -2068,7 +2068,7 @@ namespace IxsaNor
 			this.button_Reset.TabIndex = 15;
 			this.button_Reset.Text = "重启设备";
 			this.button_Reset.UseVisualStyleBackColor = true;
-			this.button_Reset.Click += new System.EventHandler(this.Button_TCPIO110ResetClick);
+			this.button_Reset.Click += new System.EventHandler(this.Button_ResetClick);
 			// 
 			// button_Cfg
 			// 
@@ -2080,7 +2080,7 @@ namespace IxsaNor
 			this.button_Cfg.TabIndex = 14;
 			this.button_Cfg.Text = "配置设备";
 			this.button_Cfg.UseVisualStyleBackColor = true;
-			this.button_Cfg.Click += new System.EventHandler(this.Button_TCPIO110CfgClick);
+			this.button_Cfg.Click += new System.EventHandler(this.Button_CfgClick);
 			// 
 			// label60
 			// 
@@ -2208,7 +2208,7 @@ namespace IxsaNor
 			this.button_Update.TabIndex = 17;
 			this.button_Update.Text = "固件升级";
 			this.button_Update.UseVisualStyleBackColor = true;
-			this.button_Update.Click += new System.EventHandler(this.Button_TCPIO110UpdateClick);
+			this.button_Update.Click += new System.EventHandler(this.Button_UpdateClick);
 			// 
 			// dataGridView_Slot
 			// 
@@ -2229,8 +2229,8 @@ namespace IxsaNor
 			this.dataGridView_Slot.RowTemplate.Height = 23;
 			this.dataGridView_Slot.Size = new System.Drawing.Size(948, 330);
 			this.dataGridView_Slot.TabIndex = 18;
-			this.dataGridView_Slot.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.DataGridView_TCPIO110SlotCellValueChanged);
-			this.dataGridView_Slot.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.DataGridView_TCPIO110SlotDataError);
+			this.dataGridView_Slot.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.DataGridView_SlotCellValueChanged);
+			this.dataGridView_Slot.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.DataGridView_SlotDataError);
 			// 
 			// Column1
 			// 
@@ -2330,7 +2330,7 @@ namespace IxsaNor
 			this.textBox_BoardNum.Size = new System.Drawing.Size(55, 21);
 			this.textBox_BoardNum.TabIndex = 52;
 			this.textBox_BoardNum.Text = "0";
-			this.textBox_BoardNum.Leave += new System.EventHandler(this.TextBox_TCPIO110BoardNumLeave);
+			this.textBox_BoardNum.Leave += new System.EventHandler(this.TextBox_BoardNumLeave);
 			// 
 			// label8
 			// 
