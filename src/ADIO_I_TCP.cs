@@ -61,7 +61,7 @@ namespace IxsaNor
 		private Label label6;
 		private Label label3;
 		private GroupBox groupBox5;
-		private ProgressBar progressBar_TCPIO110Update;
+		private ProgressBar progressBar_Update;
 		private Button button_Get;
 		private Button button_Recover;
 		private Button button_Search;
@@ -99,7 +99,7 @@ namespace IxsaNor
 			//
 			InitializeComponent();
 
-			progressBar_TCPIO110Update.Visible = false;
+			progressBar_Update.Visible = false;
 
 			//UDP通讯	
 			udpSocket = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
@@ -1380,16 +1380,16 @@ namespace IxsaNor
 						}
 						br.Close();
 
-						progressBar_TCPIO110Update.Visible = true;
-						progressBar_TCPIO110Update.Minimum = 0;
-						progressBar_TCPIO110Update.Maximum = (int)(fileLength / 256 - 1);
-						progressBar_TCPIO110Update.Value = 0;
-						progressBar_TCPIO110Update.Step = 1;
+						progressBar_Update.Visible = true;
+						progressBar_Update.Minimum = 0;
+						progressBar_Update.Maximum = (int)(fileLength / 256 - 1);
+						progressBar_Update.Value = 0;
+						progressBar_Update.Step = 1;
 						
 						uint dataCnt;//另外加一行发送升级结束指令
 						for (dataCnt = 0; dataCnt < (fileLength / 256); dataCnt++)
 						{
-							progressBar_TCPIO110Update.PerformStep();
+							progressBar_Update.PerformStep();
 							for (int j = 0; j < 256; j++)
 							{
 								sendBuffer[26 + j] = fwBin[256 * dataCnt + j];
@@ -1434,13 +1434,13 @@ namespace IxsaNor
 							}
 							if (k > 3)
 							{
-								progressBar_TCPIO110Update.Visible = false;
+								progressBar_Update.Visible = false;
 								MessageBox.Show("固件升级失败", "FAILED");
 								return;
 							}
 							if (dataCnt == 0xffffffff)
 							{
-								progressBar_TCPIO110Update.Visible = false;
+								progressBar_Update.Visible = false;
 								MessageBox.Show("固件升级成功", "SUCCERR");
 								return;
 							}
@@ -1760,7 +1760,7 @@ namespace IxsaNor
 			this.label6 = new System.Windows.Forms.Label();
 			this.label3 = new System.Windows.Forms.Label();
 			this.groupBox5 = new System.Windows.Forms.GroupBox();
-			this.progressBar_TCPIO110Update = new System.Windows.Forms.ProgressBar();
+			this.progressBar_Update = new System.Windows.Forms.ProgressBar();
 			this.button_Get = new System.Windows.Forms.Button();
 			this.button_Recover = new System.Windows.Forms.Button();
 			this.button_Search = new System.Windows.Forms.Button();
@@ -1991,7 +1991,7 @@ namespace IxsaNor
 			// 
 			// groupBox5
 			// 
-			this.groupBox5.Controls.Add(this.progressBar_TCPIO110Update);
+			this.groupBox5.Controls.Add(this.progressBar_Update);
 			this.groupBox5.Controls.Add(this.button_Get);
 			this.groupBox5.Controls.Add(this.button_Recover);
 			this.groupBox5.Controls.Add(this.button_Search);
@@ -2015,12 +2015,12 @@ namespace IxsaNor
 			this.groupBox5.TabStop = false;
 			this.groupBox5.Text = "设备列表";
 			// 
-			// progressBar_TCPIO110Update
+			// progressBar_Update
 			// 
-			this.progressBar_TCPIO110Update.Location = new System.Drawing.Point(27, 96);
-			this.progressBar_TCPIO110Update.Name = "progressBar_TCPIO110Update";
-			this.progressBar_TCPIO110Update.Size = new System.Drawing.Size(463, 23);
-			this.progressBar_TCPIO110Update.TabIndex = 18;
+			this.progressBar_Update.Location = new System.Drawing.Point(27, 96);
+			this.progressBar_Update.Name = "progressBar_Update";
+			this.progressBar_Update.Size = new System.Drawing.Size(463, 23);
+			this.progressBar_Update.TabIndex = 18;
 			// 
 			// button_Get
 			// 
