@@ -216,13 +216,13 @@ namespace IxsaNor
 			sendFlag = 0;
 			receiveFlag = 0;
 
-			int offlineNum = (int)receiveCount / 33;
+			int deviceNum = receiveCount / 33;
 			listBox_IO_I_TCP.Items.Clear();
-			for (int i = 0; i < offlineNum; i++)
+			for (int i = 0; i < deviceNum; i++)
 			{
 				for(int j = 0; j < 33; j++)
 				{
-					buffer[j] = (byte)receiveBuffer[33*i+j];
+					buffer[j] = receiveBuffer[33*i+j];
 				}
 
 				string s1 = buffer[1].ToString("X2");
@@ -549,7 +549,7 @@ namespace IxsaNor
 		{
 			int off = offset;
 
-			sendBuffer[off++] = (byte)0x00;//使用
+			sendBuffer[off++] = 0x00;//使用
 			sendBuffer[off++] = Convert.ToByte(textBox_BoardNum.Text.Trim());//IO底板数量
 
 			MyTool.getMacFromString(sendBuffer, off, textBox_Mac.Text.Trim());
@@ -568,7 +568,7 @@ namespace IxsaNor
 
 			if (textBox_Admin.Text.Trim() == string.Empty)
 			{
-				sendBuffer[off++] = (byte)0;
+				sendBuffer[off++] = 0;
 				off += 11;
 			}
 			else
@@ -580,13 +580,13 @@ namespace IxsaNor
 				{
 					sendBuffer[off++] = bytes[i];
 				}
-				sendBuffer[off++] = (byte)0;
+				sendBuffer[off++] = 0;
 				off += (11 - bytes.Length);
 			}
 
 			if (textBox_Passwd.Text.Trim() == string.Empty)
 			{
-				sendBuffer[off++] = (byte)0;
+				sendBuffer[off++] = 0;
 				off += 11;
 			}
 			else
@@ -598,7 +598,7 @@ namespace IxsaNor
 				{
 					sendBuffer[off++] = bytes[i];
 				}
-				sendBuffer[off++] = (byte)0;
+				sendBuffer[off++] = 0;
 				off += 11-bytes.Length;
 			}
 
@@ -956,7 +956,7 @@ namespace IxsaNor
 			stemp = "";
 			for(int i = 0; i < 12; i++)
 			{
-				if(receiveBuffer[off++] != (byte)0x00)
+				if(receiveBuffer[off++] != 0x00)
 				{
 					byte[] bytes = new byte[1];
 					bytes[0] = receiveBuffer[off - 1];
@@ -973,7 +973,7 @@ namespace IxsaNor
 			stemp = "";
 			for(int i = 0; i < 12; i++)
 			{
-				if(receiveBuffer[off++] != (byte)0x00)
+				if(receiveBuffer[off++] != 0x00)
 				{
 					byte[] bytes = new byte[1];
 					bytes[0] = receiveBuffer[off - 1];
@@ -1465,10 +1465,10 @@ namespace IxsaNor
 			}
 			dataGridViewChangeFlag = 1;
 
-			uint aiStart = (uint)0x0000;
-			uint aoStart = (uint)0x0400;
-			uint diStart = (uint)0x0000;
-			uint doStart = (uint)0x0008;
+			uint aiStart = 0x0000;
+			uint aoStart = 0x0400;
+			uint diStart = 0x0000;
+			uint doStart = 0x0008;
 
 			int rowCount = dataGridView_Slot.RowCount;
 			for (int i = 0; i < rowCount; i++)
