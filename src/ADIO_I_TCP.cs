@@ -464,7 +464,7 @@ namespace IxsaNor
 
 					sendBuffer[12] = 0x00;
 					sendBuffer[13] = 0x07;
-					sendBuffer[14] = 0x03;
+					sendBuffer[14] = COMMAND_RESET;
 
 					sendBuffer[15] = (byte)MyTool.HexStringToUint(str2[0]);
 					sendBuffer[16] = (byte)MyTool.HexStringToUint(str2[1]);
