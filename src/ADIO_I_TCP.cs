@@ -61,7 +61,7 @@ namespace IxsaNor
 		private Label label6;
 		private Label label3;
 		private GroupBox groupBox5;
-		private ProgressBar progressBar_TCPIO110Update;
+		private ProgressBar progressBar_Update;
 		private Button button_Get;
 		private Button button_Recover;
 		private Button button_Search;
@@ -99,7 +99,7 @@ namespace IxsaNor
 			//
 			InitializeComponent();
 
-			progressBar_TCPIO110Update.Visible = false;
+			progressBar_Update.Visible = false;
 
 			//UDP通讯	
 			udpSocket = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
@@ -199,7 +199,7 @@ namespace IxsaNor
 		/*** ADIO-I_TCP API Function ***/
 
 		//搜索TCP-IO设备
-		private void Button_TCPIO110SearchClick(object sender, EventArgs e)
+		private void Button_SearchClick(object sender, EventArgs e)
 		{
 			byte[] buffer = new byte[33];
 
@@ -216,13 +216,13 @@ namespace IxsaNor
 			sendFlag = 0;
 			receiveFlag = 0;
 
-			int offlineNum = (int)receiveCount / 33;
+			int deviceNum = receiveCount / 33;
 			listBox_IO_I_TCP.Items.Clear();
-			for (int i = 0; i < offlineNum; i++)
+			for (int i = 0; i < deviceNum; i++)
 			{
 				for(int j = 0; j < 33; j++)
 				{
-					buffer[j] = (byte)receiveBuffer[33*i+j];
+					buffer[j] = receiveBuffer[33*i+j];
 				}
 
 				string s1 = buffer[1].ToString("X2");
@@ -248,7 +248,7 @@ namespace IxsaNor
 		}
 
 		//参数获取
-		private void Button_TCPIO110GetClick(object sender, EventArgs e)
+		private void Button_GetClick(object sender, EventArgs e)
 		{
 			for (int i = 0; i < listBox_IO_I_TCP.Items.Count; i++)
 			{
@@ -349,7 +349,7 @@ namespace IxsaNor
 		}
 
 		//参数配置
-		private void Button_TCPIO110CfgClick(object sender, EventArgs e)
+		private void Button_CfgClick(object sender, EventArgs e)
 		{
 			for (int i = 0; i < listBox_IO_I_TCP.Items.Count; i++)
 			{
@@ -374,7 +374,7 @@ namespace IxsaNor
 
 					sendBuffer[21] = 0x00;//bit16-bit31 (255-16):16
 
-					sendCount = loadTCPIO110Cfg0ToBuffer(22);
+					sendCount = loadCfg0ToBuffer(22);
 					sendBuffer[12] = (byte)((sendCount - 14) / 256);
 					sendBuffer[13] = (byte)((sendCount - 14) % 256);
 
@@ -411,7 +411,7 @@ namespace IxsaNor
 							sendBuffer[22] = 16;
 						}
 
-						sendCount = loadTCPIO100Cfg1_64ToBuffer(23, k, sendBuffer[22]);
+						sendCount = loadCfg1_64ToBuffer(23, k, sendBuffer[22]);
 
 						sendBuffer[12] = (byte)((sendCount - 14) / 256);
 						sendBuffer[13] = (byte)((sendCount - 14) % 256);
@@ -449,7 +449,7 @@ namespace IxsaNor
 		}
 
 		//设备重启
-		private void Button_TCPIO110ResetClick(object sender, EventArgs e)
+		private void Button_ResetClick(object sender, EventArgs e)
 		{
 			for (int i = 0; i < listBox_IO_I_TCP.Items.Count; i++)
 			{
@@ -464,7 +464,7 @@ namespace IxsaNor
 
 					sendBuffer[12] = 0x00;
 					sendBuffer[13] = 0x07;
-					sendBuffer[14] = 0x03;
+					sendBuffer[14] = COMMAND_RESET;
 
 					sendBuffer[15] = (byte)MyTool.HexStringToUint(str2[0]);
 					sendBuffer[16] = (byte)MyTool.HexStringToUint(str2[1]);
@@ -497,7 +497,7 @@ namespace IxsaNor
 		}
 
 		//恢复出厂设置
-		private void Button_TCPIO110RecoverClick(object sender, EventArgs e)
+		private void Button_RecoverClick(object sender, EventArgs e)
 		{
 			for (int i = 0; i < listBox_IO_I_TCP.Items.Count; i++)
 			{
@@ -545,11 +545,11 @@ namespace IxsaNor
 		}
 
 		//设备配置---------------0
-		private int loadTCPIO110Cfg0ToBuffer(int offset)
+		private int loadCfg0ToBuffer(int offset)
 		{
 			int off = offset;
 
-			sendBuffer[off++] = (byte)0x00;//使用
+			sendBuffer[off++] = 0x00;//使用
 			sendBuffer[off++] = Convert.ToByte(textBox_BoardNum.Text.Trim());//IO底板数量
 
 			MyTool.getMacFromString(sendBuffer, off, textBox_Mac.Text.Trim());
@@ -568,7 +568,7 @@ namespace IxsaNor
 
 			if (textBox_Admin.Text.Trim() == string.Empty)
 			{
-				sendBuffer[off++] = (byte)0;
+				sendBuffer[off++] = 0;
 				off += 11;
 			}
 			else
@@ -580,13 +580,13 @@ namespace IxsaNor
 				{
 					sendBuffer[off++] = bytes[i];
 				}
-				sendBuffer[off++] = (byte)0;
+				sendBuffer[off++] = 0;
 				off += (11 - bytes.Length);
 			}
 
 			if (textBox_Passwd.Text.Trim() == string.Empty)
 			{
-				sendBuffer[off++] = (byte)0;
+				sendBuffer[off++] = 0;
 				off += 11;
 			}
 			else
@@ -598,7 +598,7 @@ namespace IxsaNor
 				{
 					sendBuffer[off++] = bytes[i];
 				}
-				sendBuffer[off++] = (byte)0;
+				sendBuffer[off++] = 0;
 				off += 11-bytes.Length;
 			}
 
@@ -609,7 +609,7 @@ namespace IxsaNor
 
 
 		//设备配置---------------1--64
-		private int loadTCPIO100Cfg1_64ToBuffer(int offset, int slotStart, int slotNum)
+		private int loadCfg1_64ToBuffer(int offset, int slotStart, int slotNum)
 		{
 			ushort addr = 0;
 			int off = offset;
@@ -956,7 +956,7 @@ namespace IxsaNor
 			stemp = "";
 			for(int i = 0; i < 12; i++)
 			{
-				if(receiveBuffer[off++] != (byte)0x00)
+				if(receiveBuffer[off++] != 0x00)
 				{
 					byte[] bytes = new byte[1];
 					bytes[0] = receiveBuffer[off - 1];
@@ -973,7 +973,7 @@ namespace IxsaNor
 			stemp = "";
 			for(int i = 0; i < 12; i++)
 			{
-				if(receiveBuffer[off++] != (byte)0x00)
+				if(receiveBuffer[off++] != 0x00)
 				{
 					byte[] bytes = new byte[1];
 					bytes[0] = receiveBuffer[off - 1];
@@ -989,7 +989,7 @@ namespace IxsaNor
 
 			off += 12;//Reserve[12]
 
-			dataGridView_TCP110Slot_addOrRemoveRows();
+			dataGridView_Slot_addOrRemoveRows();
 		}
 
 		//设备参数界面刷新---------------------1--64
@@ -1333,7 +1333,7 @@ namespace IxsaNor
 		}
 
 		//设备固件升级
-		private void Button_TCPIO110UpdateClick(object sender, EventArgs e)
+		private void Button_UpdateClick(object sender, EventArgs e)
 		{
 			for (int i = 0; i < listBox_IO_I_TCP.Items.Count; i++)
 			{
@@ -1380,16 +1380,16 @@ namespace IxsaNor
 						}
 						br.Close();
 
-						progressBar_TCPIO110Update.Visible = true;
-						progressBar_TCPIO110Update.Minimum = 0;
-						progressBar_TCPIO110Update.Maximum = (int)(fileLength / 256 - 1);
-						progressBar_TCPIO110Update.Value = 0;
-						progressBar_TCPIO110Update.Step = 1;
+						progressBar_Update.Visible = true;
+						progressBar_Update.Minimum = 0;
+						progressBar_Update.Maximum = (int)(fileLength / 256 - 1);
+						progressBar_Update.Value = 0;
+						progressBar_Update.Step = 1;
 						
 						uint dataCnt;//另外加一行发送升级结束指令
 						for (dataCnt = 0; dataCnt < (fileLength / 256); dataCnt++)
 						{
-							progressBar_TCPIO110Update.PerformStep();
+							progressBar_Update.PerformStep();
 							for (int j = 0; j < 256; j++)
 							{
 								sendBuffer[26 + j] = fwBin[256 * dataCnt + j];
@@ -1434,13 +1434,13 @@ namespace IxsaNor
 							}
 							if (k > 3)
 							{
-								progressBar_TCPIO110Update.Visible = false;
+								progressBar_Update.Visible = false;
 								MessageBox.Show("固件升级失败", "FAILED");
 								return;
 							}
 							if (dataCnt == 0xffffffff)
 							{
-								progressBar_TCPIO110Update.Visible = false;
+								progressBar_Update.Visible = false;
 								MessageBox.Show("固件升级成功", "SUCCERR");
 								return;
 							}
@@ -1456,7 +1456,7 @@ namespace IxsaNor
 		}
 
 		//界面IO板类型配置
-		private void DataGridView_TCPIO110SlotCellValueChanged(object sender, DataGridViewCellEventArgs e)
+		private void DataGridView_SlotCellValueChanged(object sender, DataGridViewCellEventArgs e)
 		{
 			//防止用户数据乱输
 			if (dataGridViewChangeFlag != 0)
@@ -1465,10 +1465,10 @@ namespace IxsaNor
 			}
 			dataGridViewChangeFlag = 1;
 
-			uint aiStart = (uint)0x0000;
-			uint aoStart = (uint)0x0400;
-			uint diStart = (uint)0x0000;
-			uint doStart = (uint)0x0008;
+			uint aiStart = 0x0000;
+			uint aoStart = 0x0400;
+			uint diStart = 0x0000;
+			uint doStart = 0x0008;
 
 			int rowCount = dataGridView_Slot.RowCount;
 			for (int i = 0; i < rowCount; i++)
@@ -1683,7 +1683,7 @@ namespace IxsaNor
 		}
 
 		//DataGridView  rows number add or remove
-		private void dataGridView_TCP110Slot_addOrRemoveRows()
+		private void dataGridView_Slot_addOrRemoveRows()
 		{
 			int boardNum;
 			if (!int.TryParse(textBox_BoardNum.Text.Trim(), out boardNum) || boardNum < 0)
@@ -1717,13 +1717,13 @@ namespace IxsaNor
 		}
 
 		//DataGridView 行数添加删除
-		private void TextBox_TCPIO110BoardNumLeave(object sender, EventArgs e)
+		private void TextBox_BoardNumLeave(object sender, EventArgs e)
 		{
-			dataGridView_TCP110Slot_addOrRemoveRows();
+			dataGridView_Slot_addOrRemoveRows();
 		}
 
 		//DataGridView error 防止控制台报异常错误
-		private void DataGridView_TCPIO110SlotDataError(object sender, DataGridViewDataErrorEventArgs e)
+		private void DataGridView_SlotDataError(object sender, DataGridViewDataErrorEventArgs e)
 		{
 
 		}
@@ -1760,7 +1760,7 @@ namespace IxsaNor
 			this.label6 = new System.Windows.Forms.Label();
 			this.label3 = new System.Windows.Forms.Label();
 			this.groupBox5 = new System.Windows.Forms.GroupBox();
-			this.progressBar_TCPIO110Update = new System.Windows.Forms.ProgressBar();
+			this.progressBar_Update = new System.Windows.Forms.ProgressBar();
 			this.button_Get = new System.Windows.Forms.Button();
 			this.button_Recover = new System.Windows.Forms.Button();
 			this.button_Search = new System.Windows.Forms.Button();
@@ -1991,7 +1991,7 @@ namespace IxsaNor
 			// 
 			// groupBox5
 			// 
-			this.groupBox5.Controls.Add(this.progressBar_TCPIO110Update);
+			this.groupBox5.Controls.Add(this.progressBar_Update);
 			this.groupBox5.Controls.Add(this.button_Get);
 			this.groupBox5.Controls.Add(this.button_Recover);
 			this.groupBox5.Controls.Add(this.button_Search);
@@ -2015,12 +2015,12 @@ namespace IxsaNor
 			this.groupBox5.TabStop = false;
 			this.groupBox5.Text = "设备列表";
 			// 
-			// progressBar_TCPIO110Update
+			// progressBar_Update
 			// 
-			this.progressBar_TCPIO110Update.Location = new System.Drawing.Point(27, 96);
-			this.progressBar_TCPIO110Update.Name = "progressBar_TCPIO110Update";
-			this.progressBar_TCPIO110Update.Size = new System.Drawing.Size(463, 23);
-			this.progressBar_TCPIO110Update.TabIndex = 18;
+			this.progressBar_Update.Location = new System.Drawing.Point(27, 96);
+			this.progressBar_Update.Name = "progressBar_Update";
+			this.progressBar_Update.Size = new System.Drawing.Size(463, 23);
+			this.progressBar_Update.TabIndex = 18;
 			// 
 			// button_Get
 			// 
@@ -2032,7 +2032,7 @@ namespace IxsaNor
 			this.button_Get.TabIndex = 17;
 			this.button_Get.Text = "获取设备参数";
 			this.button_Get.UseVisualStyleBackColor = true;
-			this.button_Get.Click += new System.EventHandler(this.Button_TCPIO110GetClick);
+			this.button_Get.Click += new System.EventHandler(this.Button_GetClick);
 			// 
 			// button_Recover
 			// 
@@ -2044,7 +2044,7 @@ namespace IxsaNor
 			this.button_Recover.TabIndex = 16;
 			this.button_Recover.Text = "恢复出厂设置";
 			this.button_Recover.UseVisualStyleBackColor = true;
-			this.button_Recover.Click += new System.EventHandler(this.Button_TCPIO110RecoverClick);
+			this.button_Recover.Click += new System.EventHandler(this.Button_RecoverClick);
 			// 
 			// button_Search
 			// 
@@ -2056,7 +2056,7 @@ namespace IxsaNor
 			this.button_Search.TabIndex = 13;
 			this.button_Search.Text = "搜索设备";
 			this.button_Search.UseVisualStyleBackColor = true;
-			this.button_Search.Click += new System.EventHandler(this.Button_TCPIO110SearchClick);
+			this.button_Search.Click += new System.EventHandler(this.Button_SearchClick);
 			// 
 			// button_Reset
 			// 
@@ -2068,7 +2068,7 @@ namespace IxsaNor
 			this.button_Reset.TabIndex = 15;
 			this.button_Reset.Text = "重启设备";
 			this.button_Reset.UseVisualStyleBackColor = true;
-			this.button_Reset.Click += new System.EventHandler(this.Button_TCPIO110ResetClick);
+			this.button_Reset.Click += new System.EventHandler(this.Button_ResetClick);
 			// 
 			// button_Cfg
 			// 
@@ -2080,7 +2080,7 @@ namespace IxsaNor
 			this.button_Cfg.TabIndex = 14;
 			this.button_Cfg.Text = "配置设备";
 			this.button_Cfg.UseVisualStyleBackColor = true;
-			this.button_Cfg.Click += new System.EventHandler(this.Button_TCPIO110CfgClick);
+			this.button_Cfg.Click += new System.EventHandler(this.Button_CfgClick);
 			// 
 			// label60
 			// 
@@ -2208,7 +2208,7 @@ namespace IxsaNor
 			this.button_Update.TabIndex = 17;
 			this.button_Update.Text = "固件升级";
 			this.button_Update.UseVisualStyleBackColor = true;
-			this.button_Update.Click += new System.EventHandler(this.Button_TCPIO110UpdateClick);
+			this.button_Update.Click += new System.EventHandler(this.Button_UpdateClick);
 			// 
 			// dataGridView_Slot
 			// 
@@ -2229,8 +2229,8 @@ namespace IxsaNor
 			this.dataGridView_Slot.RowTemplate.Height = 23;
 			this.dataGridView_Slot.Size = new System.Drawing.Size(948, 330);
 			this.dataGridView_Slot.TabIndex = 18;
-			this.dataGridView_Slot.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.DataGridView_TCPIO110SlotCellValueChanged);
-			this.dataGridView_Slot.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.DataGridView_TCPIO110SlotDataError);
+			this.dataGridView_Slot.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.DataGridView_SlotCellValueChanged);
+			this.dataGridView_Slot.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.DataGridView_SlotDataError);
 			// 
 			// Column1
 			// 
@@ -2330,7 +2330,7 @@ namespace IxsaNor
 			this.textBox_BoardNum.Size = new System.Drawing.Size(55, 21);
 			this.textBox_BoardNum.TabIndex = 52;
 			this.textBox_BoardNum.Text = "0";
-			this.textBox_BoardNum.Leave += new System.EventHandler(this.TextBox_TCPIO110BoardNumLeave);
+			this.textBox_BoardNum.Leave += new System.EventHandler(this.TextBox_BoardNumLeave);
 			// 
 			// label8
 			// 
