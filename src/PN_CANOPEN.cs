@@ -1292,15 +1292,14 @@ namespace IxsaNor
                     mcParm.pdoNum = 0;
                     mcParm.sdoList = new SdoStruct[100];
                     mcParm.sdoNum = 0;
-                    int retry1 = 0;
+                    int retry = 0;
                     #region 接收GW数据
                     //接收GW数据
-                    retry1 = 0;
                     sendBuffer[22] = Convert.ToByte(PARM_._GW);
-                    // Up to four attempts (retry1 0-3). A successful parse breaks out with retry1
-                    // at most 3. retry1 reaches 4 only when every attempt failed, which the check
+                    // Up to four attempts (retry 0-3). A successful parse breaks out with retry
+                    // at most 3. retry reaches 4 only when every attempt failed, which the check
                     // after the loop relies on.
-                    for (retry1 = 0; retry1 <= 3; retry1++)
+                    for (retry = 0; retry <= 3; retry++)
                     {
                         //发送
                         sendCount = 24;
@@ -1329,7 +1328,7 @@ namespace IxsaNor
                             }
                         }
                     }
-                    if (retry1 > 3)
+                    if (retry > 3)
                     {
                         MessageBox.Show("获取网关参数失败1，请重试", "ERROR");
                         return;
@@ -1346,8 +1345,7 @@ namespace IxsaNor
                         end = false;
                         sendBuffer[22] = Convert.ToByte(PARM_._SLV_LIST);
                         sendBuffer[23] = start;
-                        retry1 = 0;
-                        for (retry1 = 0; retry1 <= 3; retry1++)
+                        for (retry = 0; retry <= 3; retry++)
                         {
                             //发送
                             sendCount = 24;
@@ -1394,7 +1392,7 @@ namespace IxsaNor
                                 }
                             }
                         }
-                        if (retry1 > 3)
+                        if (retry > 3)
                         {
                             MessageBox.Show("获取网关参数失败2，请重试", "ERROR");
                             return;
@@ -1408,8 +1406,7 @@ namespace IxsaNor
                         end = false;
                         sendBuffer[22] = Convert.ToByte(PARM_._PDO_LIST);
                         sendBuffer[23] = start;
-                        retry1 = 0;
-                        for (retry1 = 0; retry1 <= 3; retry1++)
+                        for (retry = 0; retry <= 3; retry++)
                         {
                             //发送
                             sendCount = 24;
@@ -1448,7 +1445,7 @@ namespace IxsaNor
                                 }
                             }
                         }
-                        if (retry1 > 3)
+                        if (retry > 3)
                         {
                             MessageBox.Show("获取网关参数失败3，请重试", "ERROR");
                             return;
@@ -1462,8 +1459,7 @@ namespace IxsaNor
                         end = false;
                         sendBuffer[22] = Convert.ToByte(PARM_._SDO_LIST);
                         sendBuffer[23] = start;
-                        retry1 = 0;
-                        for (retry1 = 0; retry1 <= 3; retry1++)
+                        for (retry = 0; retry <= 3; retry++)
                         {
                             //发送
                             sendCount = 24;
@@ -1500,7 +1496,7 @@ namespace IxsaNor
                                 }
                             }
                         }
-                        if (retry1 > 3)
+                        if (retry > 3)
                         {
                             MessageBox.Show("获取网关参数失败4，请重试", "ERROR");
                             return;
@@ -1853,12 +1849,10 @@ namespace IxsaNor
                     }
                     CanOpenMasterParm mcParm = new CanOpenMasterParm();
                     mcParm = transCurrWinToParm();
-                    byte retry1 = 0;
+                    byte retry = 0;
                     #region 下载GW参数
                     // The outer loop counter is reused as the write cursor into sendBuffer. Every
                     // path below returns, so the loop never resumes with it.
-                    i = 0;
-                    retry1 = 0;
                     sendBuffer[22] = Convert.ToByte(PARM_._GW);
                     i = 24;
                     byte[] bytes = MyTool.structToByteArray(mcParm.gw);
@@ -1872,7 +1866,7 @@ namespace IxsaNor
                     // 24 ends at 64 and gives 64 - 14 = 50.
                     sendBuffer[12] = (byte)((i - 14) >> 8 & 0xFF);
                     sendBuffer[13] = (byte)((i - 14) & 0xFF);
-                    for (retry1 = 0; retry1 <= 3; retry1++)
+                    for (retry = 0; retry <= 3; retry++)
                     {
 
                         //发送
@@ -1901,14 +1895,13 @@ namespace IxsaNor
                             }
                         }
                     }
-                    if (retry1 > 3)
+                    if (retry > 3)
                     {
                         MessageBox.Show("配置网关失败1，请重试", "ERROR");
                         return;
                     }
                     #endregion
                     #region 下载SlvList数据
-                    retry1 = 0;
                     // Chunk header layout: byte 23 is the start index, byte 24 the entry count,
                     // and byte 25 is 0xFF on the last chunk and 1 otherwise. Entries begin at byte
                     // 28. The do-while sends at least one chunk, so an empty list still goes out
@@ -1945,7 +1938,7 @@ namespace IxsaNor
                         }
                         sendBuffer[12] = (byte)((i - 14) >> 8 & 0xFF);
                         sendBuffer[13] = (byte)((i - 14) & 0xFF);
-                        for (retry1 = 0; retry1 <= 3; retry1++)
+                        for (retry = 0; retry <= 3; retry++)
                         {
                             //发送
                             sendCount = i;
@@ -1973,7 +1966,7 @@ namespace IxsaNor
                                 }
                             }
                         }
-                        if (retry1 > 3)
+                        if (retry > 3)
                         {
                             MessageBox.Show("配置网关失败2，请重试", "ERROR");
                             return;
@@ -1984,7 +1977,6 @@ namespace IxsaNor
                     } while (start < mcParm.slvNum);
                     #endregion
                     #region 下载PdoList数据
-                    retry1 = 0;
                     start = 0;
                     sendBuffer[22] = Convert.ToByte(PARM_._PDO_LIST);
                     do
@@ -2018,7 +2010,7 @@ namespace IxsaNor
                         }
                         sendBuffer[12] = (byte)((i - 14) >> 8 & 0xFF);
                         sendBuffer[13] = (byte)((i - 14) & 0xFF);
-                        for (retry1 = 0; retry1 <= 3; retry1++)
+                        for (retry = 0; retry <= 3; retry++)
                         {
                             //发送
                             sendCount = i;
@@ -2044,7 +2036,7 @@ namespace IxsaNor
                                 }
                             }
                         }
-                        if (retry1 > 3)
+                        if (retry > 3)
                         {
                             MessageBox.Show("配置网关失败3，请重试", "ERROR");
                             return;
@@ -2053,7 +2045,6 @@ namespace IxsaNor
                     } while (start < mcParm.pdoNum);
                     #endregion
                     #region 下载SdoList数据
-                    retry1 = 0;
                     start = 0;
                     sendBuffer[22] = Convert.ToByte(PARM_._SDO_LIST);
                     do
@@ -2085,7 +2076,7 @@ namespace IxsaNor
                         }
                         sendBuffer[12] = (byte)((i - 14) >> 8 & 0xFF);
                         sendBuffer[13] = (byte)((i - 14) & 0xFF);
-                        for (retry1 = 0; retry1 <= 3; retry1++)
+                        for (retry = 0; retry <= 3; retry++)
                         {
                             //发送
                             sendCount = i;
@@ -2111,7 +2102,7 @@ namespace IxsaNor
                                 }
                             }
                         }
-                        if (retry1 > 3)
+                        if (retry > 3)
                         {
                             MessageBox.Show("配置网关失败4，请重试", "ERROR");
                             return;
