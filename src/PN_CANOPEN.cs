@@ -1118,7 +1118,7 @@ namespace IxsaNor
             int len = receiveCount / 34;
             listBox_Device.Items.Clear();
             byte[] info = new byte[34];
-            string strdataArar;
+            string itemText;
             string MACAddr;
             string IPAddr;
             string versionMain;
@@ -1157,30 +1157,30 @@ namespace IxsaNor
                     versionMain = info[32].ToString();
                     versionSub = info[33].ToString();
                     //固定格式
-                    strdataArar = "";
+                    itemText = "";
                     // The MAC must stay first, in the 17-character XX:XX:XX:XX:XX:XX form.
                     // Button_GetGwClick and Button_CfgGwClick take the first 17 characters of the
                     // selected item and split them at ':' to get the target MAC.
-                    strdataArar += MACAddr + "     ";
-                    strdataArar += IPAddr;
+                    itemText += MACAddr + "     ";
+                    itemText += IPAddr;
                     // Pads the IP to 18 characters and the name to 25 so the columns line up under
                     // the labels. A longer value is appended without padding.
                     for (int i = 0; i < (18 - IPAddr.Length); i++)
                     {
-                        strdataArar += " ";
+                        itemText += " ";
                     }
-                    strdataArar += devName;
+                    itemText += devName;
                     for (int i = 0; i < (25 - devName.Length); i++)
                     {
-                        strdataArar += " ";
+                        itemText += " ";
                     }
-                    strdataArar += "v" + versionMain;
+                    itemText += "v" + versionMain;
                     for (int i = 0; i < 9; i++)
                     {
-                        strdataArar += " ";
+                        itemText += " ";
                     }
-                    strdataArar += "v" + versionSub;
-                    listBox_Device.Items.Add(strdataArar);
+                    itemText += "v" + versionSub;
+                    listBox_Device.Items.Add(itemText);
                 }
             }
         }
@@ -2132,9 +2132,9 @@ namespace IxsaNor
             saveFileDialog_CfgFile.Filter = "*配置文件|*.cfg";
             saveFileDialog_CfgFile.RestoreDirectory = true;
             saveFileDialog_CfgFile.FileName = "config1.cfg";
-            DialogResult retSfd = saveFileDialog_CfgFile.ShowDialog();
+            DialogResult saveResult = saveFileDialog_CfgFile.ShowDialog();
             string fileName = saveFileDialog_CfgFile.FileName;
-            if ((retSfd == DialogResult.OK) && (fileName.Length > 0))
+            if ((saveResult == DialogResult.OK) && (fileName.Length > 0))
             {
                 //如果已存在,先删除原文件
                 if (System.IO.File.Exists(saveFileDialog_CfgFile.FileName))
