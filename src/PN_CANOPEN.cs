@@ -1847,8 +1847,7 @@ namespace IxsaNor
                     {
                         sendBuffer[16 + i1] = (byte)MyTool.HexStringToUint(strArr[i1]);   //目标MAC
                     }
-                    CanOpenMasterParm mcParm = new CanOpenMasterParm();
-                    mcParm = transCurrWinToParm();
+                    CanOpenMasterParm mcParm = transCurrWinToParm();
                     byte retry = 0;
                     #region 下载GW参数
                     // The outer loop counter is reused as the write cursor into sendBuffer. Every
@@ -2125,8 +2124,7 @@ namespace IxsaNor
         /// </summary>
         private void Button_SaveCfgClick(object sender, EventArgs e)
         {
-            CanOpenMasterParm mcParm = new CanOpenMasterParm();
-            mcParm = transCurrWinToParm();
+            CanOpenMasterParm mcParm = transCurrWinToParm();
             byte[] buf = MyTool.structToByteArray(mcParm);
             saveFileDialog_CfgFile.InitialDirectory = System.Windows.Forms.Application.StartupPath;
             saveFileDialog_CfgFile.Filter = "*配置文件|*.cfg";
@@ -2173,8 +2171,8 @@ namespace IxsaNor
                 try
                 {
                     //文件长度
-                    byte tempL = (byte)inputFile.ReadByte();
-                    byte tempH = (byte)inputFile.ReadByte();
+                    byte tempL = inputFile.ReadByte();
+                    byte tempH = inputFile.ReadByte();
                     // Little-endian length: bytes 0x10 and 0x02 give 0x10 + 2 * 256 = 528.
                     int byteBufLen = tempL + tempH * 256;
                     // A file shorter than its stated length, or than the two length bytes, ends
@@ -2189,8 +2187,7 @@ namespace IxsaNor
                 }
 
                 inputFile.Close();
-                CanOpenMasterParm mcParm = new CanOpenMasterParm();
-                mcParm = (CanOpenMasterParm)MyTool.byteArrayToStruct(bytesParm, 0, typeof(CanOpenMasterParm));
+                CanOpenMasterParm mcParm = (CanOpenMasterParm)MyTool.byteArrayToStruct(bytesParm, 0, typeof(CanOpenMasterParm));
                 transParmToWin(mcParm);
                 // Same sequence as after a gateway read: make the gateway node current, then fill
                 // the grid with events suppressed.
