@@ -227,12 +227,12 @@ namespace IxsaNor
         private ListBox listBox_Device;
         private Label label57;
         private Label label58;
-        private Button button_CANET410Get;
+        private Button button_DeviceGet;
         private Label label59;
-        private Button button_CANET410Recover;
-        private Button button_CANET410Search;
-        private Button button_CANET410Reset;
-        private Button button_CANET410Cfg;
+        private Button button_DeviceRecover;
+        private Button button_DeviceSearch;
+        private Button button_DeviceReset;
+        private Button button_DeviceCfg;
         private TreeView treeView_Slave;
         private DataGridView dataGridView_Master;
         private DataGridViewTextBoxColumn Column1;
@@ -1118,7 +1118,7 @@ namespace IxsaNor
             int len = receiveCount / 34;
             listBox_Device.Items.Clear();
             byte[] info = new byte[34];
-            string strdataArar;
+            string itemText;
             string MACAddr;
             string IPAddr;
             string versionMain;
@@ -1157,30 +1157,30 @@ namespace IxsaNor
                     versionMain = info[32].ToString();
                     versionSub = info[33].ToString();
                     //固定格式
-                    strdataArar = "";
+                    itemText = "";
                     // The MAC must stay first, in the 17-character XX:XX:XX:XX:XX:XX form.
                     // Button_GetGwClick and Button_CfgGwClick take the first 17 characters of the
                     // selected item and split them at ':' to get the target MAC.
-                    strdataArar += MACAddr + "     ";
-                    strdataArar += IPAddr;
+                    itemText += MACAddr + "     ";
+                    itemText += IPAddr;
                     // Pads the IP to 18 characters and the name to 25 so the columns line up under
                     // the labels. A longer value is appended without padding.
                     for (int i = 0; i < (18 - IPAddr.Length); i++)
                     {
-                        strdataArar += " ";
+                        itemText += " ";
                     }
-                    strdataArar += devName;
+                    itemText += devName;
                     for (int i = 0; i < (25 - devName.Length); i++)
                     {
-                        strdataArar += " ";
+                        itemText += " ";
                     }
-                    strdataArar += "v" + versionMain;
+                    itemText += "v" + versionMain;
                     for (int i = 0; i < 9; i++)
                     {
-                        strdataArar += " ";
+                        itemText += " ";
                     }
-                    strdataArar += "v" + versionSub;
-                    listBox_Device.Items.Add(strdataArar);
+                    itemText += "v" + versionSub;
+                    listBox_Device.Items.Add(itemText);
                 }
             }
         }
@@ -1292,15 +1292,14 @@ namespace IxsaNor
                     mcParm.pdoNum = 0;
                     mcParm.sdoList = new SdoStruct[100];
                     mcParm.sdoNum = 0;
-                    int retry1 = 0;
+                    int retry = 0;
                     #region 接收GW数据
                     //接收GW数据
-                    retry1 = 0;
                     sendBuffer[22] = Convert.ToByte(PARM_._GW);
-                    // Up to four attempts (retry1 0-3). A successful parse breaks out with retry1
-                    // at most 3. retry1 reaches 4 only when every attempt failed, which the check
+                    // Up to four attempts (retry 0-3). A successful parse breaks out with retry
+                    // at most 3. retry reaches 4 only when every attempt failed, which the check
                     // after the loop relies on.
-                    for (retry1 = 0; retry1 <= 3; retry1++)
+                    for (retry = 0; retry <= 3; retry++)
                     {
                         //发送
                         sendCount = 24;
@@ -1329,7 +1328,7 @@ namespace IxsaNor
                             }
                         }
                     }
-                    if (retry1 > 3)
+                    if (retry > 3)
                     {
                         MessageBox.Show("获取网关参数失败1，请重试", "ERROR");
                         return;
@@ -1346,8 +1345,7 @@ namespace IxsaNor
                         end = false;
                         sendBuffer[22] = Convert.ToByte(PARM_._SLV_LIST);
                         sendBuffer[23] = start;
-                        retry1 = 0;
-                        for (retry1 = 0; retry1 <= 3; retry1++)
+                        for (retry = 0; retry <= 3; retry++)
                         {
                             //发送
                             sendCount = 24;
@@ -1394,7 +1392,7 @@ namespace IxsaNor
                                 }
                             }
                         }
-                        if (retry1 > 3)
+                        if (retry > 3)
                         {
                             MessageBox.Show("获取网关参数失败2，请重试", "ERROR");
                             return;
@@ -1408,8 +1406,7 @@ namespace IxsaNor
                         end = false;
                         sendBuffer[22] = Convert.ToByte(PARM_._PDO_LIST);
                         sendBuffer[23] = start;
-                        retry1 = 0;
-                        for (retry1 = 0; retry1 <= 3; retry1++)
+                        for (retry = 0; retry <= 3; retry++)
                         {
                             //发送
                             sendCount = 24;
@@ -1448,7 +1445,7 @@ namespace IxsaNor
                                 }
                             }
                         }
-                        if (retry1 > 3)
+                        if (retry > 3)
                         {
                             MessageBox.Show("获取网关参数失败3，请重试", "ERROR");
                             return;
@@ -1462,8 +1459,7 @@ namespace IxsaNor
                         end = false;
                         sendBuffer[22] = Convert.ToByte(PARM_._SDO_LIST);
                         sendBuffer[23] = start;
-                        retry1 = 0;
-                        for (retry1 = 0; retry1 <= 3; retry1++)
+                        for (retry = 0; retry <= 3; retry++)
                         {
                             //发送
                             sendCount = 24;
@@ -1500,7 +1496,7 @@ namespace IxsaNor
                                 }
                             }
                         }
-                        if (retry1 > 3)
+                        if (retry > 3)
                         {
                             MessageBox.Show("获取网关参数失败4，请重试", "ERROR");
                             return;
@@ -1851,14 +1847,11 @@ namespace IxsaNor
                     {
                         sendBuffer[16 + i1] = (byte)MyTool.HexStringToUint(strArr[i1]);   //目标MAC
                     }
-                    CanOpenMasterParm mcParm = new CanOpenMasterParm();
-                    mcParm = transCurrWinToParm();
-                    byte retry1 = 0;
+                    CanOpenMasterParm mcParm = transCurrWinToParm();
+                    byte retry = 0;
                     #region 下载GW参数
                     // The outer loop counter is reused as the write cursor into sendBuffer. Every
                     // path below returns, so the loop never resumes with it.
-                    i = 0;
-                    retry1 = 0;
                     sendBuffer[22] = Convert.ToByte(PARM_._GW);
                     i = 24;
                     byte[] bytes = MyTool.structToByteArray(mcParm.gw);
@@ -1872,7 +1865,7 @@ namespace IxsaNor
                     // 24 ends at 64 and gives 64 - 14 = 50.
                     sendBuffer[12] = (byte)((i - 14) >> 8 & 0xFF);
                     sendBuffer[13] = (byte)((i - 14) & 0xFF);
-                    for (retry1 = 0; retry1 <= 3; retry1++)
+                    for (retry = 0; retry <= 3; retry++)
                     {
 
                         //发送
@@ -1901,14 +1894,13 @@ namespace IxsaNor
                             }
                         }
                     }
-                    if (retry1 > 3)
+                    if (retry > 3)
                     {
                         MessageBox.Show("配置网关失败1，请重试", "ERROR");
                         return;
                     }
                     #endregion
                     #region 下载SlvList数据
-                    retry1 = 0;
                     // Chunk header layout: byte 23 is the start index, byte 24 the entry count,
                     // and byte 25 is 0xFF on the last chunk and 1 otherwise. Entries begin at byte
                     // 28. The do-while sends at least one chunk, so an empty list still goes out
@@ -1945,7 +1937,7 @@ namespace IxsaNor
                         }
                         sendBuffer[12] = (byte)((i - 14) >> 8 & 0xFF);
                         sendBuffer[13] = (byte)((i - 14) & 0xFF);
-                        for (retry1 = 0; retry1 <= 3; retry1++)
+                        for (retry = 0; retry <= 3; retry++)
                         {
                             //发送
                             sendCount = i;
@@ -1973,7 +1965,7 @@ namespace IxsaNor
                                 }
                             }
                         }
-                        if (retry1 > 3)
+                        if (retry > 3)
                         {
                             MessageBox.Show("配置网关失败2，请重试", "ERROR");
                             return;
@@ -1984,7 +1976,6 @@ namespace IxsaNor
                     } while (start < mcParm.slvNum);
                     #endregion
                     #region 下载PdoList数据
-                    retry1 = 0;
                     start = 0;
                     sendBuffer[22] = Convert.ToByte(PARM_._PDO_LIST);
                     do
@@ -2018,7 +2009,7 @@ namespace IxsaNor
                         }
                         sendBuffer[12] = (byte)((i - 14) >> 8 & 0xFF);
                         sendBuffer[13] = (byte)((i - 14) & 0xFF);
-                        for (retry1 = 0; retry1 <= 3; retry1++)
+                        for (retry = 0; retry <= 3; retry++)
                         {
                             //发送
                             sendCount = i;
@@ -2044,7 +2035,7 @@ namespace IxsaNor
                                 }
                             }
                         }
-                        if (retry1 > 3)
+                        if (retry > 3)
                         {
                             MessageBox.Show("配置网关失败3，请重试", "ERROR");
                             return;
@@ -2053,7 +2044,6 @@ namespace IxsaNor
                     } while (start < mcParm.pdoNum);
                     #endregion
                     #region 下载SdoList数据
-                    retry1 = 0;
                     start = 0;
                     sendBuffer[22] = Convert.ToByte(PARM_._SDO_LIST);
                     do
@@ -2085,7 +2075,7 @@ namespace IxsaNor
                         }
                         sendBuffer[12] = (byte)((i - 14) >> 8 & 0xFF);
                         sendBuffer[13] = (byte)((i - 14) & 0xFF);
-                        for (retry1 = 0; retry1 <= 3; retry1++)
+                        for (retry = 0; retry <= 3; retry++)
                         {
                             //发送
                             sendCount = i;
@@ -2111,7 +2101,7 @@ namespace IxsaNor
                                 }
                             }
                         }
-                        if (retry1 > 3)
+                        if (retry > 3)
                         {
                             MessageBox.Show("配置网关失败4，请重试", "ERROR");
                             return;
@@ -2134,16 +2124,15 @@ namespace IxsaNor
         /// </summary>
         private void Button_SaveCfgClick(object sender, EventArgs e)
         {
-            CanOpenMasterParm mcParm = new CanOpenMasterParm();
-            mcParm = transCurrWinToParm();
+            CanOpenMasterParm mcParm = transCurrWinToParm();
             byte[] buf = MyTool.structToByteArray(mcParm);
             saveFileDialog_CfgFile.InitialDirectory = System.Windows.Forms.Application.StartupPath;
             saveFileDialog_CfgFile.Filter = "*配置文件|*.cfg";
             saveFileDialog_CfgFile.RestoreDirectory = true;
             saveFileDialog_CfgFile.FileName = "config1.cfg";
-            DialogResult retSfd = saveFileDialog_CfgFile.ShowDialog();
+            DialogResult saveResult = saveFileDialog_CfgFile.ShowDialog();
             string fileName = saveFileDialog_CfgFile.FileName;
-            if ((retSfd == DialogResult.OK) && (fileName.Length > 0))
+            if ((saveResult == DialogResult.OK) && (fileName.Length > 0))
             {
                 //如果已存在,先删除原文件
                 if (System.IO.File.Exists(saveFileDialog_CfgFile.FileName))
@@ -2182,8 +2171,8 @@ namespace IxsaNor
                 try
                 {
                     //文件长度
-                    byte tempL = (byte)inputFile.ReadByte();
-                    byte tempH = (byte)inputFile.ReadByte();
+                    byte tempL = inputFile.ReadByte();
+                    byte tempH = inputFile.ReadByte();
                     // Little-endian length: bytes 0x10 and 0x02 give 0x10 + 2 * 256 = 528.
                     int byteBufLen = tempL + tempH * 256;
                     // A file shorter than its stated length, or than the two length bytes, ends
@@ -2198,8 +2187,7 @@ namespace IxsaNor
                 }
 
                 inputFile.Close();
-                CanOpenMasterParm mcParm = new CanOpenMasterParm();
-                mcParm = (CanOpenMasterParm)MyTool.byteArrayToStruct(bytesParm, 0, typeof(CanOpenMasterParm));
+                CanOpenMasterParm mcParm = (CanOpenMasterParm)MyTool.byteArrayToStruct(bytesParm, 0, typeof(CanOpenMasterParm));
                 transParmToWin(mcParm);
                 // Same sequence as after a gateway read: make the gateway node current, then fill
                 // the grid with events suppressed.
@@ -2332,12 +2320,12 @@ namespace IxsaNor
             this.listBox_Device = new System.Windows.Forms.ListBox();
             this.label57 = new System.Windows.Forms.Label();
             this.label58 = new System.Windows.Forms.Label();
-            this.button_CANET410Get = new System.Windows.Forms.Button();
+            this.button_DeviceGet = new System.Windows.Forms.Button();
             this.label59 = new System.Windows.Forms.Label();
-            this.button_CANET410Recover = new System.Windows.Forms.Button();
-            this.button_CANET410Search = new System.Windows.Forms.Button();
-            this.button_CANET410Reset = new System.Windows.Forms.Button();
-            this.button_CANET410Cfg = new System.Windows.Forms.Button();
+            this.button_DeviceRecover = new System.Windows.Forms.Button();
+            this.button_DeviceSearch = new System.Windows.Forms.Button();
+            this.button_DeviceReset = new System.Windows.Forms.Button();
+            this.button_DeviceCfg = new System.Windows.Forms.Button();
             this.openFileDialog_CfgFile = new System.Windows.Forms.OpenFileDialog();
             this.saveFileDialog_CfgFile = new System.Windows.Forms.SaveFileDialog();
             this.tabControl1.SuspendLayout();
@@ -2943,12 +2931,12 @@ namespace IxsaNor
             this.groupBox5.Controls.Add(this.listBox_Device);
             this.groupBox5.Controls.Add(this.label57);
             this.groupBox5.Controls.Add(this.label58);
-            this.groupBox5.Controls.Add(this.button_CANET410Get);
+            this.groupBox5.Controls.Add(this.button_DeviceGet);
             this.groupBox5.Controls.Add(this.label59);
-            this.groupBox5.Controls.Add(this.button_CANET410Recover);
-            this.groupBox5.Controls.Add(this.button_CANET410Search);
-            this.groupBox5.Controls.Add(this.button_CANET410Reset);
-            this.groupBox5.Controls.Add(this.button_CANET410Cfg);
+            this.groupBox5.Controls.Add(this.button_DeviceRecover);
+            this.groupBox5.Controls.Add(this.button_DeviceSearch);
+            this.groupBox5.Controls.Add(this.button_DeviceReset);
+            this.groupBox5.Controls.Add(this.button_DeviceCfg);
             this.groupBox5.Location = new System.Drawing.Point(13, 548);
             this.groupBox5.Margin = new System.Windows.Forms.Padding(4);
             this.groupBox5.Name = "groupBox5";
@@ -3035,17 +3023,17 @@ namespace IxsaNor
             this.label58.TabIndex = 7;
             this.label58.Text = "IP地址";
             // 
-            // button_CANET410Get
+            // button_DeviceGet
             // 
-            this.button_CANET410Get.AutoSize = true;
-            this.button_CANET410Get.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.button_CANET410Get.Location = new System.Drawing.Point(129, 652);
-            this.button_CANET410Get.Margin = new System.Windows.Forms.Padding(4);
-            this.button_CANET410Get.Name = "button_CANET410Get";
-            this.button_CANET410Get.Size = new System.Drawing.Size(152, 35);
-            this.button_CANET410Get.TabIndex = 11;
-            this.button_CANET410Get.Text = "获取设备参数";
-            this.button_CANET410Get.UseVisualStyleBackColor = true;
+            this.button_DeviceGet.AutoSize = true;
+            this.button_DeviceGet.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.button_DeviceGet.Location = new System.Drawing.Point(129, 652);
+            this.button_DeviceGet.Margin = new System.Windows.Forms.Padding(4);
+            this.button_DeviceGet.Name = "button_DeviceGet";
+            this.button_DeviceGet.Size = new System.Drawing.Size(152, 35);
+            this.button_DeviceGet.TabIndex = 11;
+            this.button_DeviceGet.Text = "获取设备参数";
+            this.button_DeviceGet.UseVisualStyleBackColor = true;
             // 
             // label59
             // 
@@ -3058,53 +3046,53 @@ namespace IxsaNor
             this.label59.TabIndex = 6;
             this.label59.Text = "MAC地址";
             // 
-            // button_CANET410Recover
+            // button_DeviceRecover
             // 
-            this.button_CANET410Recover.AutoSize = true;
-            this.button_CANET410Recover.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.button_CANET410Recover.Location = new System.Drawing.Point(524, 652);
-            this.button_CANET410Recover.Margin = new System.Windows.Forms.Padding(4);
-            this.button_CANET410Recover.Name = "button_CANET410Recover";
-            this.button_CANET410Recover.Size = new System.Drawing.Size(152, 35);
-            this.button_CANET410Recover.TabIndex = 10;
-            this.button_CANET410Recover.Text = "恢复出厂设置";
-            this.button_CANET410Recover.UseVisualStyleBackColor = true;
+            this.button_DeviceRecover.AutoSize = true;
+            this.button_DeviceRecover.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.button_DeviceRecover.Location = new System.Drawing.Point(524, 652);
+            this.button_DeviceRecover.Margin = new System.Windows.Forms.Padding(4);
+            this.button_DeviceRecover.Name = "button_DeviceRecover";
+            this.button_DeviceRecover.Size = new System.Drawing.Size(152, 35);
+            this.button_DeviceRecover.TabIndex = 10;
+            this.button_DeviceRecover.Text = "恢复出厂设置";
+            this.button_DeviceRecover.UseVisualStyleBackColor = true;
             // 
-            // button_CANET410Search
+            // button_DeviceSearch
             // 
-            this.button_CANET410Search.AutoSize = true;
-            this.button_CANET410Search.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.button_CANET410Search.Location = new System.Drawing.Point(12, 651);
-            this.button_CANET410Search.Margin = new System.Windows.Forms.Padding(4);
-            this.button_CANET410Search.Name = "button_CANET410Search";
-            this.button_CANET410Search.Size = new System.Drawing.Size(109, 35);
-            this.button_CANET410Search.TabIndex = 7;
-            this.button_CANET410Search.Text = "搜索设备";
-            this.button_CANET410Search.UseVisualStyleBackColor = true;
+            this.button_DeviceSearch.AutoSize = true;
+            this.button_DeviceSearch.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.button_DeviceSearch.Location = new System.Drawing.Point(12, 651);
+            this.button_DeviceSearch.Margin = new System.Windows.Forms.Padding(4);
+            this.button_DeviceSearch.Name = "button_DeviceSearch";
+            this.button_DeviceSearch.Size = new System.Drawing.Size(109, 35);
+            this.button_DeviceSearch.TabIndex = 7;
+            this.button_DeviceSearch.Text = "搜索设备";
+            this.button_DeviceSearch.UseVisualStyleBackColor = true;
             // 
-            // button_CANET410Reset
+            // button_DeviceReset
             // 
-            this.button_CANET410Reset.AutoSize = true;
-            this.button_CANET410Reset.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.button_CANET410Reset.Location = new System.Drawing.Point(407, 652);
-            this.button_CANET410Reset.Margin = new System.Windows.Forms.Padding(4);
-            this.button_CANET410Reset.Name = "button_CANET410Reset";
-            this.button_CANET410Reset.Size = new System.Drawing.Size(109, 35);
-            this.button_CANET410Reset.TabIndex = 9;
-            this.button_CANET410Reset.Text = "重启设备";
-            this.button_CANET410Reset.UseVisualStyleBackColor = true;
+            this.button_DeviceReset.AutoSize = true;
+            this.button_DeviceReset.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.button_DeviceReset.Location = new System.Drawing.Point(407, 652);
+            this.button_DeviceReset.Margin = new System.Windows.Forms.Padding(4);
+            this.button_DeviceReset.Name = "button_DeviceReset";
+            this.button_DeviceReset.Size = new System.Drawing.Size(109, 35);
+            this.button_DeviceReset.TabIndex = 9;
+            this.button_DeviceReset.Text = "重启设备";
+            this.button_DeviceReset.UseVisualStyleBackColor = true;
             // 
-            // button_CANET410Cfg
+            // button_DeviceCfg
             // 
-            this.button_CANET410Cfg.AutoSize = true;
-            this.button_CANET410Cfg.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.button_CANET410Cfg.Location = new System.Drawing.Point(289, 652);
-            this.button_CANET410Cfg.Margin = new System.Windows.Forms.Padding(4);
-            this.button_CANET410Cfg.Name = "button_CANET410Cfg";
-            this.button_CANET410Cfg.Size = new System.Drawing.Size(109, 35);
-            this.button_CANET410Cfg.TabIndex = 8;
-            this.button_CANET410Cfg.Text = "配置设备";
-            this.button_CANET410Cfg.UseVisualStyleBackColor = true;
+            this.button_DeviceCfg.AutoSize = true;
+            this.button_DeviceCfg.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.button_DeviceCfg.Location = new System.Drawing.Point(289, 652);
+            this.button_DeviceCfg.Margin = new System.Windows.Forms.Padding(4);
+            this.button_DeviceCfg.Name = "button_DeviceCfg";
+            this.button_DeviceCfg.Size = new System.Drawing.Size(109, 35);
+            this.button_DeviceCfg.TabIndex = 8;
+            this.button_DeviceCfg.Text = "配置设备";
+            this.button_DeviceCfg.UseVisualStyleBackColor = true;
             // 
             // PN_CANOPEN
             // 
