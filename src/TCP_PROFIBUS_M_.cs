@@ -48,7 +48,7 @@ namespace IxsaNor
             loadGSDList();
             /////////////////////////////////////////////////////////////////////////
             //在界面加载出来本机的网卡
-            int cminde = 1;
+            int cardIndex = 1;
             foreach (NetworkInterface adapter in NetworkInterface.GetAllNetworkInterfaces())
             {
                 foreach (UnicastIPAddressInformation unicastIPAddressInformation in adapter.GetIPProperties().UnicastAddresses)
@@ -58,7 +58,7 @@ namespace IxsaNor
                         string t = unicastIPAddressInformation.Address.ToString();
                         if (t != "127.0.0.1")
                         {
-                            comboBox_NetCard.Items.Insert(cminde++, t + '(' + adapter.Name + ')');
+                            comboBox_NetCard.Items.Insert(cardIndex++, t + '(' + adapter.Name + ')');
                         }
                     }
                 }
@@ -670,10 +670,10 @@ namespace IxsaNor
             sendFlag = 0;
             receiveFlag = 0;
 
-            Int32 anum = (receiveCount / 34);
+            Int32 replyCount = (receiveCount / 34);
             listBox_Device.Items.Clear();
             byte[] rContent = new byte[34];
-            for (Int32 i = 0; i < anum; i++)
+            for (Int32 i = 0; i < replyCount; i++)
             {
 
                 for (Int32 j = 0; j < 34; j++)
