@@ -149,7 +149,7 @@ namespace IxsaNor
             treeNode2});
             this.treeView_GSD.Size = new System.Drawing.Size(257, 475);
             this.treeView_GSD.TabIndex = 24;
-            this.treeView_GSD.MouseUp += new System.Windows.Forms.MouseEventHandler(this.TreeView_XMLMouseUp);
+            this.treeView_GSD.MouseUp += new System.Windows.Forms.MouseEventHandler(this.TreeView_GSDMouseUp);
             // 
             // button_RefreshGSD
             // 
@@ -832,7 +832,7 @@ namespace IxsaNor
             this.MaximizeBox = false;
             this.Name = "TCP_PROFIBUS_M_";
             this.Text = "TCP_PROFIBUS(M) v1.8";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.PN_PROFIBUS_M_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.TCP_PROFIBUS_M_FormClosing);
             this.contextMenuStrip_DeleteSlave.ResumeLayout(false);
             this.contextMenuStrip_AddSlave.ResumeLayout(false);
             this.tabControl1.ResumeLayout(false);

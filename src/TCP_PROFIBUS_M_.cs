@@ -446,7 +446,7 @@ namespace IxsaNor
 
         ////////////////////////////////////////////////////////////////////
         //右侧设备列表右键菜单
-        private void TreeView_XMLMouseUp(object sender, MouseEventArgs e)
+        private void TreeView_GSDMouseUp(object sender, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Right)
             {
@@ -1210,7 +1210,7 @@ namespace IxsaNor
             createSendReceiveThread();
         }
         //关闭窗口时停止线程
-        private void PN_PROFIBUS_M_FormClosing(object sender, FormClosingEventArgs e)
+        private void TCP_PROFIBUS_M_FormClosing(object sender, FormClosingEventArgs e)
         {
             try
             {

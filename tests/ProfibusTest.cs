@@ -55,7 +55,7 @@ namespace IxsaNor.Tests
         void AddSlave(string vendor = "Stub Vendor", bool onVendor = false)
         {
             TreeNode v = Get<TreeView>("treeView_GSD").Nodes.Cast<TreeNode>().First(n => n.Text == vendor);
-            RightClick("treeView_GSD", onVendor ? v : v.Nodes[0], "TreeView_XMLMouseUp");
+            RightClick("treeView_GSD", onVendor ? v : v.Nodes[0], "TreeView_GSDMouseUp");
             Get<ToolStripMenuItem>("ToolStripMenuItem_AddSlave").PerformClick();
             Get<ContextMenuStrip>("contextMenuStrip_AddSlave").Close();
         }
