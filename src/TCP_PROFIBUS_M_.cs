@@ -48,7 +48,7 @@ namespace IxsaNor
             loadGSDList();
             /////////////////////////////////////////////////////////////////////////
             //在界面加载出来本机的网卡
-            int cminde = 1;
+            int cardIndex = 1;
             foreach (NetworkInterface adapter in NetworkInterface.GetAllNetworkInterfaces())
             {
                 foreach (UnicastIPAddressInformation unicastIPAddressInformation in adapter.GetIPProperties().UnicastAddresses)
@@ -58,7 +58,7 @@ namespace IxsaNor
                         string t = unicastIPAddressInformation.Address.ToString();
                         if (t != "127.0.0.1")
                         {
-                            comboBox_NetCard.Items.Insert(cminde++, t + '(' + adapter.Name + ')');
+                            comboBox_NetCard.Items.Insert(cardIndex++, t + '(' + adapter.Name + ')');
                         }
                     }
                 }
@@ -446,7 +446,7 @@ namespace IxsaNor
 
         ////////////////////////////////////////////////////////////////////
         //右侧设备列表右键菜单
-        private void TreeView_XMLMouseUp(object sender, MouseEventArgs e)
+        private void TreeView_GSDMouseUp(object sender, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Right)
             {
@@ -670,10 +670,10 @@ namespace IxsaNor
             sendFlag = 0;
             receiveFlag = 0;
 
-            Int32 anum = (receiveCount / 34);
+            Int32 replyCount = (receiveCount / 34);
             listBox_Device.Items.Clear();
             byte[] rContent = new byte[34];
-            for (Int32 i = 0; i < anum; i++)
+            for (Int32 i = 0; i < replyCount; i++)
             {
 
                 for (Int32 j = 0; j < 34; j++)
@@ -1210,7 +1210,7 @@ namespace IxsaNor
             createSendReceiveThread();
         }
         //关闭窗口时停止线程
-        private void PN_PROFIBUS_M_FormClosing(object sender, FormClosingEventArgs e)
+        private void TCP_PROFIBUS_M_FormClosing(object sender, FormClosingEventArgs e)
         {
             try
             {
