@@ -111,9 +111,9 @@ namespace IxsaNor
                 // The message calls 10006 the port taken by the tool's own configuration traffic,
                 // so no channel may use it. The method returns here, so the duplicate checks are
                 // not run after a reset.
-                if (port1 == 10006)
+                if (port1 == SEND_PORT)
                 {
-                    MessageBox.Show("端口" + ((UInt16)10006) + "已经被软件配置占用，请输入其他端口", "ERROR");
+                    MessageBox.Show("端口" + SEND_PORT + "已经被软件配置占用，请输入其他端口", "ERROR");
                     textBox_CANET410Chan1LPort.Text = "5001";
                     return;
                 }
@@ -176,9 +176,9 @@ namespace IxsaNor
                 UInt16.TryParse(textBox_CANET410Chan3LPort.Text.Trim(), out port3);
                 UInt16.TryParse(textBox_CANET410Chan4LPort.Text.Trim(), out port4);
 
-                if (port2 == 10006)
+                if (port2 == SEND_PORT)
                 {
-                    MessageBox.Show("端口" + ((UInt16)10006) + "已经被软件配置占用，请输入其他端口", "ERROR");
+                    MessageBox.Show("端口" + SEND_PORT + "已经被软件配置占用，请输入其他端口", "ERROR");
                     textBox_CANET410Chan2LPort.Text = "5002";
                     return;
                 }
@@ -231,9 +231,9 @@ namespace IxsaNor
                 }
                 UInt16.TryParse(textBox_CANET410Chan4LPort.Text.Trim(), out port4);
 
-                if (port3 == 10006)
+                if (port3 == SEND_PORT)
                 {
-                    MessageBox.Show("端口" + ((UInt16)10006) + "已经被软件配置占用，请输入其他端口", "ERROR");
+                    MessageBox.Show("端口" + SEND_PORT + "已经被软件配置占用，请输入其他端口", "ERROR");
                     textBox_CANET410Chan3LPort.Text = "5003";
                     return;
                 }
@@ -286,9 +286,9 @@ namespace IxsaNor
                     return;
                 }
 
-                if (port4 == 10006)
+                if (port4 == SEND_PORT)
                 {
-                    MessageBox.Show("端口" + ((UInt16)10006) + "已经被软件配置占用，请输入其他端口", "ERROR");
+                    MessageBox.Show("端口" + SEND_PORT + "已经被软件配置占用，请输入其他端口", "ERROR");
                     textBox_CANET410Chan4LPort.Text = "5004";
                     return;
                 }
@@ -337,7 +337,7 @@ namespace IxsaNor
             // is 1, covering only the command byte 1.
             sendBuffer[12] = 0;
             sendBuffer[13] = 1;
-            sendBuffer[14] = 1;
+            sendBuffer[14] = COMMAND_SEARCH;
 
             // The send and receive flags are raised for a fixed one-second window and lowered
             // afterwards, so a reply that arrives after the delay is not collected.
@@ -422,7 +422,7 @@ namespace IxsaNor
 
                     sendBuffer[12] = 0;
                     sendBuffer[13] = 7;
-                    sendBuffer[14] = 5;
+                    sendBuffer[14] = COMMAND_GET;
                     sendBuffer[15] = (byte)MyTool.HexStringToUint(tempStride4[0]);
                     sendBuffer[16] = (byte)MyTool.HexStringToUint(tempStride4[1]);
                     sendBuffer[17] = (byte)MyTool.HexStringToUint(tempStride4[2]);
@@ -486,7 +486,7 @@ namespace IxsaNor
                     string[] tempStride4;
                     tempStride4 = tempDeviceMac2.Split(charSeparators);
 
-                    sendBuffer[14] = 2;
+                    sendBuffer[14] = COMMAND_CFG;
                     sendBuffer[15] = (byte)MyTool.HexStringToUint(tempStride4[0]);
                     sendBuffer[16] = (byte)MyTool.HexStringToUint(tempStride4[1]);
                     sendBuffer[17] = (byte)MyTool.HexStringToUint(tempStride4[2]);
@@ -568,7 +568,7 @@ namespace IxsaNor
 
                     sendBuffer[12] = 0;
                     sendBuffer[13] = 7;
-                    sendBuffer[14] = 3;
+                    sendBuffer[14] = COMMAND_RESET;
                     sendBuffer[15] = (byte)MyTool.HexStringToUint(tempStride4[0]);
                     sendBuffer[16] = (byte)MyTool.HexStringToUint(tempStride4[1]);
                     sendBuffer[17] = (byte)MyTool.HexStringToUint(tempStride4[2]);
@@ -630,7 +630,7 @@ namespace IxsaNor
 
                     sendBuffer[12] = 0;
                     sendBuffer[13] = 7;
-                    sendBuffer[14] = 4;
+                    sendBuffer[14] = COMMAND_RECOVER;
                     sendBuffer[15] = (byte)MyTool.HexStringToUint(tempStride4[0]);
                     sendBuffer[16] = (byte)MyTool.HexStringToUint(tempStride4[1]);
                     sendBuffer[17] = (byte)MyTool.HexStringToUint(tempStride4[2]);
