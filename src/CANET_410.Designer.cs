@@ -41,7 +41,7 @@ namespace IxsaNor
             this.textBox_CANET410WIFISubMask = new System.Windows.Forms.TextBox();
             this.textBox_CANET410WIFIGateWay = new System.Windows.Forms.TextBox();
             this.textBox_CANET410WIFIDnsServer1 = new System.Windows.Forms.TextBox();
-            this.label = new System.Windows.Forms.TabControl();
+            this.tabControl_CANET410Chan = new System.Windows.Forms.TabControl();
             this.tabPage_CANET410Chan1 = new System.Windows.Forms.TabPage();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
             this.checkBox_CANET410Chan1En = new System.Windows.Forms.CheckBox();
@@ -332,7 +332,7 @@ namespace IxsaNor
             this.groupBox1.SuspendLayout();
             this.groupBox8.SuspendLayout();
             this.groupBox7.SuspendLayout();
-            this.label.SuspendLayout();
+            this.tabControl_CANET410Chan.SuspendLayout();
             this.tabPage_CANET410Chan1.SuspendLayout();
             this.groupBox2.SuspendLayout();
             this.panel1.SuspendLayout();
@@ -661,14 +661,14 @@ namespace IxsaNor
             // 
             // label
             // 
-            this.label.Controls.Add(this.tabPage_CANET410Chan1);
-            this.label.Controls.Add(this.tabPage_CANET410Chan2);
-            this.label.Controls.Add(this.tabPage_CANET410Chan3);
-            this.label.Controls.Add(this.tabPage_CANET410Chan4);
-            this.label.Location = new System.Drawing.Point(12, 236);
-            this.label.Size = new System.Drawing.Size(886, 378);
-            this.label.Name = "label";
-            this.label.TabIndex = 19;
+            this.tabControl_CANET410Chan.Controls.Add(this.tabPage_CANET410Chan1);
+            this.tabControl_CANET410Chan.Controls.Add(this.tabPage_CANET410Chan2);
+            this.tabControl_CANET410Chan.Controls.Add(this.tabPage_CANET410Chan3);
+            this.tabControl_CANET410Chan.Controls.Add(this.tabPage_CANET410Chan4);
+            this.tabControl_CANET410Chan.Location = new System.Drawing.Point(12, 236);
+            this.tabControl_CANET410Chan.Size = new System.Drawing.Size(886, 378);
+            this.tabControl_CANET410Chan.Name = "tabControl_CANET410Chan";
+            this.tabControl_CANET410Chan.TabIndex = 19;
             // 
             // tabPage_CANET410Chan1
             // 
@@ -3404,7 +3404,7 @@ namespace IxsaNor
             this.Controls.Add(this.groupBox1);
             this.Controls.Add(this.groupBox8);
             this.Controls.Add(this.groupBox7);
-            this.Controls.Add(this.label);
+            this.Controls.Add(this.tabControl_CANET410Chan);
             this.Controls.Add(this.groupBox5);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;
@@ -3447,7 +3447,7 @@ namespace IxsaNor
             this.groupBox2.PerformLayout();
             this.tabPage_CANET410Chan1.ResumeLayout(false);
             this.tabPage_CANET410Chan1.PerformLayout();
-            this.label.ResumeLayout(false);
+            this.tabControl_CANET410Chan.ResumeLayout(false);
             this.groupBox7.ResumeLayout(false);
             this.groupBox7.PerformLayout();
             this.groupBox8.ResumeLayout(false);

@@ -270,7 +270,7 @@ namespace IxsaNor
         private Button button_CANET410ReadCfg;
         private OpenFileDialog openFileDialog_CANET410;
         private SaveFileDialog saveFileDialog_CANET410;
-        private TabControl label;
+        private TabControl tabControl_CANET410Chan;
         private TabPage tabPage_CANET410Chan1;
         private TabPage tabPage_CANET410Chan2;
         private TabPage tabPage_CANET410Chan3;

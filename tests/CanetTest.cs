@@ -26,7 +26,7 @@ namespace IxsaNor.Tests
         /// <summary>Shows channel c's tab, so Visible tells what the user sees there.</summary>
         static void ShowChannel(CANET_410 form, int c)
         {
-            C<TabControl>(form, "label").SelectedIndex = c - 1;
+            C<TabControl>(form, "tabControl_CANET410Chan").SelectedIndex = c - 1;
             Application.DoEvents();
         }
 
