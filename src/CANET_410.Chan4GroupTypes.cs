@@ -171,7 +171,7 @@ namespace IxsaNor {
 				}
 			}
 			
-			private void MainFormLoad(System.Object sender, System.EventArgs e)
+			private void CANET_410Load(System.Object sender, System.EventArgs e)
 			{
 			
 			}

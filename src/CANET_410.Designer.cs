@@ -3412,7 +3412,7 @@ namespace IxsaNor
             this.Text = "CANET_410";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.CANET_410FormClosing);
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.CANET_410FormClosed);
-            this.Load += new System.EventHandler(this.MainFormLoad);
+            this.Load += new System.EventHandler(this.CANET_410Load);
             this.groupBox5.ResumeLayout(false);
             this.groupBox5.PerformLayout();
             this.panel9.ResumeLayout(false);
