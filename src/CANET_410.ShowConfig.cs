@@ -50,8 +50,7 @@ namespace IxsaNor
             // BitConverter uses the machine's byte order, which is little-endian on the x86/x64
             // Windows targets of .NET Framework. It therefore matches the manual shifts used for
             // every other field. A value above the combo's item count throws in the setter.
-            Int32 iTemp = BitConverter.ToInt32(bytes, 0);
-            comboBox_CANET410WIFIType.SelectedIndex = iTemp; Pos += bytes.Length;
+            comboBox_CANET410WIFIType.SelectedIndex = BitConverter.ToInt32(bytes, 0); Pos += bytes.Length;
             //////////////////
             byte[] bytes1 = new byte[64];
             Array.Copy(receiveBuffer, Pos, bytes1, 0, 64);
@@ -59,15 +58,13 @@ namespace IxsaNor
             // only leading and trailing NULs, so the zero padding after a short name disappears,
             // but a NUL in the middle stays in the string. Bytes above 0x7F decode as '?' under
             // ASCII.
-            string s1 = Encoding.ASCII.GetString(bytes1).Trim('\0');
-            textBox_CANET410WIFISSID.Text = s1; Pos += 64;
+            textBox_CANET410WIFISSID.Text = Encoding.ASCII.GetString(bytes1).Trim('\0'); Pos += 64;
             ////////////////////
             byte[] bytes2 = new byte[64];
             Array.Copy(receiveBuffer, Pos, bytes2, 0, 64);
             // The password uses the same fixed 64-byte, NUL-padded ASCII slot as the SSID. Pos
             // moves past all 64 bytes even when the text is shorter.
-            string s2 = Encoding.ASCII.GetString(bytes2).Trim('\0');
-            textBox_CANET410WIFIPassWd.Text = s2; Pos += 64;
+            textBox_CANET410WIFIPassWd.Text = Encoding.ASCII.GetString(bytes2).Trim('\0'); Pos += 64;
 
 
             // Both Pos++ run left to right because C# evaluates operands in that order, so the
@@ -148,8 +145,7 @@ namespace IxsaNor
             // The domain name is a fixed 64-byte ASCII slot. Trailing NULs are stripped, and a
             // name that fills all 64 bytes has no terminator but is still read correctly.
             Array.Copy(receiveBuffer, Pos, bytes_1, 0, 64);
-            string s1_1 = Encoding.ASCII.GetString(bytes_1).Trim('\0');
-            textBox_CANET410Chan1Group1DomainName.Text = s1_1; Pos += 64;
+            textBox_CANET410Chan1Group1DomainName.Text = Encoding.ASCII.GetString(bytes_1).Trim('\0'); Pos += 64;
 
             /////////////////////////////////////////////1组过后
 
@@ -171,8 +167,7 @@ namespace IxsaNor
             ////////////////////
             byte[] bytes_2 = new byte[64];
             Array.Copy(receiveBuffer, Pos, bytes_2, 0, 64);
-            string s2_2 = Encoding.ASCII.GetString(bytes_2).Trim('\0');
-            textBox_CANET410Chan1Group2DomainName.Text = s2_2; Pos += 64;
+            textBox_CANET410Chan1Group2DomainName.Text = Encoding.ASCII.GetString(bytes_2).Trim('\0'); Pos += 64;
 
 
             /////////////////////////////////////////////2组过后
@@ -194,8 +189,7 @@ namespace IxsaNor
             ////////////////////
             byte[] bytes_3 = new byte[64];
             Array.Copy(receiveBuffer, Pos, bytes_3, 0, 64);
-            string s3_3 = Encoding.ASCII.GetString(bytes_3).Trim('\0');
-            textBox_CANET410Chan1Group3DomainName.Text = s3_3; Pos += 64;
+            textBox_CANET410Chan1Group3DomainName.Text = Encoding.ASCII.GetString(bytes_3).Trim('\0'); Pos += 64;
 
             /////////////////////////////////////////////3组过后
             comboBox_CANET410Chan1Group4Type.SelectedIndex = receiveBuffer[Pos++];
@@ -216,8 +210,7 @@ namespace IxsaNor
             ////////////////////
             byte[] bytes_4 = new byte[64];
             Array.Copy(receiveBuffer, Pos, bytes_4, 0, 64);
-            string s4_4 = Encoding.ASCII.GetString(bytes_4).Trim('\0');
-            textBox_CANET410Chan1Group4DomainName.Text = s4_4; Pos += 64;
+            textBox_CANET410Chan1Group4DomainName.Text = Encoding.ASCII.GetString(bytes_4).Trim('\0'); Pos += 64;
 
 
 
@@ -240,8 +233,7 @@ namespace IxsaNor
             ////////////////////
             byte[] bytes_5 = new byte[64];
             Array.Copy(receiveBuffer, Pos, bytes_5, 0, 64);
-            string s5_5 = Encoding.ASCII.GetString(bytes_5).Trim('\0');
-            textBox_CANET410Chan1Group5DomainName.Text = s5_5; Pos += 64;
+            textBox_CANET410Chan1Group5DomainName.Text = Encoding.ASCII.GetString(bytes_5).Trim('\0'); Pos += 64;
 
 
             /////////////////////////////////////////////5组过后
@@ -263,8 +255,7 @@ namespace IxsaNor
             ////////////////////
             byte[] bytes_6 = new byte[64];
             Array.Copy(receiveBuffer, Pos, bytes_6, 0, 64);
-            string s6_6 = Encoding.ASCII.GetString(bytes_6).Trim('\0');
-            textBox_CANET410Chan1Group6DomainName.Text = s6_6; Pos += 64;
+            textBox_CANET410Chan1Group6DomainName.Text = Encoding.ASCII.GetString(bytes_6).Trim('\0'); Pos += 64;
             /////////////////////////////////////////////6组过后
             uint length = (uint)(receiveBuffer[Pos++] | (receiveBuffer[Pos++] << 8) | (receiveBuffer[Pos++] << 16) | (receiveBuffer[Pos++] << 24));
             // The payload slot is 32 bytes. Capping the length keeps Array.Copy inside that slot
@@ -289,8 +280,7 @@ namespace IxsaNor
             }
             // TrimEnd removes only the final separator space. An empty payload yields an empty
             // string.
-            string crpResult = hexString.ToString().TrimEnd();
-            textBox_CANET410Chan1CRP.Text = crpResult;
+            textBox_CANET410Chan1CRP.Text = hexString.ToString().TrimEnd();
 
 
 
@@ -341,8 +331,7 @@ namespace IxsaNor
             ////////////////////
             byte[] bytes1_1 = new byte[64];
             Array.Copy(receiveBuffer, Pos, bytes1_1, 0, 64);
-            string s1_2 = Encoding.ASCII.GetString(bytes1_1).Trim('\0');
-            textBox_CANET410Chan2Group1DomainName.Text = s1_2; Pos += 64;
+            textBox_CANET410Chan2Group1DomainName.Text = Encoding.ASCII.GetString(bytes1_1).Trim('\0'); Pos += 64;
 
             /////////////////////////////////////////////1组过后
 
@@ -364,8 +353,7 @@ namespace IxsaNor
             ////////////////////
             byte[] bytes2_2 = new byte[64];
             Array.Copy(receiveBuffer, Pos, bytes2_2, 0, 64);
-            string s2_3 = Encoding.ASCII.GetString(bytes2_2).Trim('\0');
-            textBox_CANET410Chan2Group2DomainName.Text = s2_3; Pos += 64;
+            textBox_CANET410Chan2Group2DomainName.Text = Encoding.ASCII.GetString(bytes2_2).Trim('\0'); Pos += 64;
 
             /////////////////////////////////////////////2组过后
             comboBox_CANET410Chan2Group3Type.SelectedIndex = receiveBuffer[Pos++];
@@ -386,8 +374,7 @@ namespace IxsaNor
             ////////////////////
             byte[] bytes3_3 = new byte[64];
             Array.Copy(receiveBuffer, Pos, bytes3_3, 0, 64);
-            string s3_4 = Encoding.ASCII.GetString(bytes3_3).Trim('\0');
-            textBox_CANET410Chan2Group3DomainName.Text = s3_4; Pos += 64;
+            textBox_CANET410Chan2Group3DomainName.Text = Encoding.ASCII.GetString(bytes3_3).Trim('\0'); Pos += 64;
 
             /////////////////////////////////////////3组过后
             comboBox_CANET410Chan2Group4Type.SelectedIndex = receiveBuffer[Pos++];
@@ -408,8 +395,7 @@ namespace IxsaNor
             ////////////////////
             byte[] bytes4_4 = new byte[64];
             Array.Copy(receiveBuffer, Pos, bytes4_4, 0, 64);
-            string s4_5 = Encoding.ASCII.GetString(bytes4_4).Trim('\0');
-            textBox_CANET410Chan2Group4DomainName.Text = s4_5; Pos += 64;
+            textBox_CANET410Chan2Group4DomainName.Text = Encoding.ASCII.GetString(bytes4_4).Trim('\0'); Pos += 64;
 
 
 
@@ -432,8 +418,7 @@ namespace IxsaNor
             ////////////////////
             byte[] bytes5_5 = new byte[64];
             Array.Copy(receiveBuffer, Pos, bytes5_5, 0, 64);
-            string s5_6 = Encoding.ASCII.GetString(bytes5_5).Trim('\0');
-            textBox_CANET410Chan2Group5DomainName.Text = s5_6; Pos += 64;
+            textBox_CANET410Chan2Group5DomainName.Text = Encoding.ASCII.GetString(bytes5_5).Trim('\0'); Pos += 64;
 
             /////////////////////////////////////////5组过后
             comboBox_CANET410Chan2Group6Type.SelectedIndex = receiveBuffer[Pos++];
@@ -454,8 +439,7 @@ namespace IxsaNor
             ////////////////////
             byte[] bytes6_6 = new byte[64];
             Array.Copy(receiveBuffer, Pos, bytes6_6, 0, 64);
-            string s6_7_ = Encoding.ASCII.GetString(bytes6_6).Trim('\0');
-            textBox_CANET410Chan2Group6DomainName.Text = s6_7_; Pos += 64;
+            textBox_CANET410Chan2Group6DomainName.Text = Encoding.ASCII.GetString(bytes6_6).Trim('\0'); Pos += 64;
             /////////////////////////////////////////6组过后
             uint length2 = (uint)(receiveBuffer[Pos++] | (receiveBuffer[Pos++] << 8) | (receiveBuffer[Pos++] << 16) | (receiveBuffer[Pos++] << 24));
             length2 = Math.Min(length2, 32u);
@@ -472,8 +456,7 @@ namespace IxsaNor
                 string hex = b.ToString("X2");
                 hexString2.Append(hex + " ");
             }
-            string crpResult2 = hexString2.ToString().TrimEnd();
-            textBox_CANET410Chan2CRP.Text = crpResult2;
+            textBox_CANET410Chan2CRP.Text = hexString2.ToString().TrimEnd();
 
             uiTemp = receiveBuffer[Pos++];
             uiTemp |= (uint)(receiveBuffer[Pos++] << 8);
@@ -513,8 +496,7 @@ namespace IxsaNor
             ////////////////////
             byte[] bytes1_2 = new byte[64];
             Array.Copy(receiveBuffer, Pos, bytes1_2, 0, 64);
-            string s1_3 = Encoding.ASCII.GetString(bytes1_2).Trim('\0');
-            textBox_CANET410Chan3Group1DomainName.Text = s1_3; Pos += 64;
+            textBox_CANET410Chan3Group1DomainName.Text = Encoding.ASCII.GetString(bytes1_2).Trim('\0'); Pos += 64;
 
             /////////////////////////////////////////1组过后
             comboBox_CANET410Chan3Group2Type.SelectedIndex = receiveBuffer[Pos++];
@@ -535,8 +517,7 @@ namespace IxsaNor
             ////////////////////
             byte[] bytes2_3 = new byte[64];
             Array.Copy(receiveBuffer, Pos, bytes2_3, 0, 64);
-            string s2_4 = Encoding.ASCII.GetString(bytes2_3).Trim('\0');
-            textBox_CANET410Chan3Group2DomainName.Text = s2_4; Pos += 64;
+            textBox_CANET410Chan3Group2DomainName.Text = Encoding.ASCII.GetString(bytes2_3).Trim('\0'); Pos += 64;
 
             /////////////////////////////////////////2组过后
             comboBox_CANET410Chan3Group3Type.SelectedIndex = receiveBuffer[Pos++];
@@ -557,8 +538,7 @@ namespace IxsaNor
             ////////////////////
             byte[] bytes3_4 = new byte[64];
             Array.Copy(receiveBuffer, Pos, bytes3_4, 0, 64);
-            string s3_5 = Encoding.ASCII.GetString(bytes3_4).Trim('\0');
-            textBox_CANET410Chan3Group3DomainName.Text = s3_5; Pos += 64;
+            textBox_CANET410Chan3Group3DomainName.Text = Encoding.ASCII.GetString(bytes3_4).Trim('\0'); Pos += 64;
 
             /////////////////////////////////////////3组过后
             comboBox_CANET410Chan3Group4Type.SelectedIndex = receiveBuffer[Pos++];
@@ -579,8 +559,7 @@ namespace IxsaNor
             ////////////////////
             byte[] bytes4_5 = new byte[64];
             Array.Copy(receiveBuffer, Pos, bytes4_5, 0, 64);
-            string s4_6 = Encoding.ASCII.GetString(bytes4_5).Trim('\0');
-            textBox_CANET410Chan3Group4DomainName.Text = s4_6; Pos += 64;
+            textBox_CANET410Chan3Group4DomainName.Text = Encoding.ASCII.GetString(bytes4_5).Trim('\0'); Pos += 64;
 
             /////////////////////////////////////////4组过后
             comboBox_CANET410Chan3Group5Type.SelectedIndex = receiveBuffer[Pos++];
@@ -601,8 +580,7 @@ namespace IxsaNor
             ////////////////////
             byte[] bytes5_6 = new byte[64];
             Array.Copy(receiveBuffer, Pos, bytes5_6, 0, 64);
-            string s5_7 = Encoding.ASCII.GetString(bytes5_6).Trim('\0');
-            textBox_CANET410Chan3Group5DomainName.Text = s5_7; Pos += 64;
+            textBox_CANET410Chan3Group5DomainName.Text = Encoding.ASCII.GetString(bytes5_6).Trim('\0'); Pos += 64;
 
             /////////////////////////////////////////5组过后
             comboBox_CANET410Chan3Group6Type.SelectedIndex = receiveBuffer[Pos++];
@@ -623,8 +601,7 @@ namespace IxsaNor
             ////////////////////
             byte[] bytes6_7 = new byte[64];
             Array.Copy(receiveBuffer, Pos, bytes6_7, 0, 64);
-            string s6_8 = Encoding.ASCII.GetString(bytes6_7).Trim('\0');
-            textBox_CANET410Chan3Group6DomainName.Text = s6_8; Pos += 64;
+            textBox_CANET410Chan3Group6DomainName.Text = Encoding.ASCII.GetString(bytes6_7).Trim('\0'); Pos += 64;
             /////////////////////////////////////////6组过后
             uint length3 = (uint)(receiveBuffer[Pos++] | (receiveBuffer[Pos++] << 8) | (receiveBuffer[Pos++] << 16) | (receiveBuffer[Pos++] << 24));
             length3 = Math.Min(length3, 32u);
@@ -641,8 +618,7 @@ namespace IxsaNor
                 string hex = b.ToString("X2");
                 hexString3.Append(hex + " ");
             }
-            string crpResult3 = hexString3.ToString().TrimEnd();
-            textBox_CANET410Chan3CRP.Text = crpResult3;
+            textBox_CANET410Chan3CRP.Text = hexString3.ToString().TrimEnd();
 
             uiTemp = receiveBuffer[Pos++];
             uiTemp |= (uint)(receiveBuffer[Pos++] << 8);
@@ -682,8 +658,7 @@ namespace IxsaNor
             ////////////////////
             byte[] bytes1_3 = new byte[64];
             Array.Copy(receiveBuffer, Pos, bytes1_3, 0, 64);
-            string s1_4 = Encoding.ASCII.GetString(bytes1_3).Trim('\0');
-            textBox_CANET410Chan4Group1DomainName.Text = s1_4; Pos += 64;
+            textBox_CANET410Chan4Group1DomainName.Text = Encoding.ASCII.GetString(bytes1_3).Trim('\0'); Pos += 64;
 
             /////////////////////////////////////////1组过后
             comboBox_CANET410Chan4Group2Type.SelectedIndex = receiveBuffer[Pos++];
@@ -704,8 +679,7 @@ namespace IxsaNor
             ////////////////////
             byte[] bytes2_4 = new byte[64];
             Array.Copy(receiveBuffer, Pos, bytes2_4, 0, 64);
-            string s2_5 = Encoding.ASCII.GetString(bytes2_4).Trim('\0');
-            textBox_CANET410Chan4Group2DomainName.Text = s2_5; Pos += 64;
+            textBox_CANET410Chan4Group2DomainName.Text = Encoding.ASCII.GetString(bytes2_4).Trim('\0'); Pos += 64;
 
             /////////////////////////////////////////2组过后
             comboBox_CANET410Chan4Group3Type.SelectedIndex = receiveBuffer[Pos++];
@@ -726,8 +700,7 @@ namespace IxsaNor
             ////////////////////
             byte[] bytes3_5 = new byte[64];
             Array.Copy(receiveBuffer, Pos, bytes3_5, 0, 64);
-            string s3_6 = Encoding.ASCII.GetString(bytes3_5).Trim('\0');
-            textBox_CANET410Chan4Group3DomainName.Text = s3_6; Pos += 64;
+            textBox_CANET410Chan4Group3DomainName.Text = Encoding.ASCII.GetString(bytes3_5).Trim('\0'); Pos += 64;
 
             /////////////////////////////////////////3组过后
             comboBox_CANET410Chan4Group4Type.SelectedIndex = receiveBuffer[Pos++];
@@ -748,8 +721,7 @@ namespace IxsaNor
             ////////////////////
             byte[] bytes4_6 = new byte[64];
             Array.Copy(receiveBuffer, Pos, bytes4_6, 0, 64);
-            string s4_7 = Encoding.ASCII.GetString(bytes4_6).Trim('\0');
-            textBox_CANET410Chan4Group4DomainName.Text = s4_7; Pos += 64;
+            textBox_CANET410Chan4Group4DomainName.Text = Encoding.ASCII.GetString(bytes4_6).Trim('\0'); Pos += 64;
 
             /////////////////////////////////////////4组过后
             comboBox_CANET410Chan4Group5Type.SelectedIndex = receiveBuffer[Pos++];
@@ -770,8 +742,7 @@ namespace IxsaNor
             ////////////////////
             byte[] bytes5_7 = new byte[64];
             Array.Copy(receiveBuffer, Pos, bytes5_7, 0, 64);
-            string s5_8 = Encoding.ASCII.GetString(bytes5_7).Trim('\0');
-            textBox_CANET410Chan4Group5DomainName.Text = s5_8; Pos += 64;
+            textBox_CANET410Chan4Group5DomainName.Text = Encoding.ASCII.GetString(bytes5_7).Trim('\0'); Pos += 64;
 
             /////////////////////////////////////////5组过后
             comboBox_CANET410Chan4Group6Type.SelectedIndex = receiveBuffer[Pos++];
@@ -792,8 +763,7 @@ namespace IxsaNor
             ////////////////////
             byte[] bytes6_8 = new byte[64];
             Array.Copy(receiveBuffer, Pos, bytes6_8, 0, 64);
-            string s6_9 = Encoding.ASCII.GetString(bytes6_8).Trim('\0');
-            textBox_CANET410Chan4Group6DomainName.Text = s6_9; Pos += 64;
+            textBox_CANET410Chan4Group6DomainName.Text = Encoding.ASCII.GetString(bytes6_8).Trim('\0'); Pos += 64;
             /////////////////////////////////////////6组过后 
 
             uint length4 = (uint)(receiveBuffer[Pos++] | (receiveBuffer[Pos++] << 8) | (receiveBuffer[Pos++] << 16) | (receiveBuffer[Pos++] << 24));
@@ -812,8 +782,7 @@ namespace IxsaNor
                 string hex = b.ToString("X2");
                 hexString4.Append(hex + " ");
             }
-            string crpResult4 = hexString4.ToString().TrimEnd();
-            textBox_CANET410Chan4CRP.Text = crpResult4;
+            textBox_CANET410Chan4CRP.Text = hexString4.ToString().TrimEnd();
 
 
             uiTemp = receiveBuffer[Pos++];
