@@ -330,8 +330,8 @@ namespace IxsaNor
             {
             int recieveStride;
             byte[] strideMessage = new byte[33];
-            HashSet<string> seenStrings = new HashSet<string>();
-            HashSet<string> seenStrings2 = new HashSet<string>();
+            HashSet<string> seenMacs = new HashSet<string>();
+            HashSet<string> seenIps = new HashSet<string>();
 
             // Byte 12-13 hold a big-endian length and byte 14 holds the command. Here the length
             // is 1, covering only the command byte 1.
@@ -385,13 +385,13 @@ namespace IxsaNor
                 string deviceVersion = strideMessage[32].ToString();
 
                 // A device that answers with several packets is listed once, keyed by its MAC.
-                if(!seenStrings.Contains(deviceMac) &&  !seenStrings.Contains(deviceMac) )
+                if(!seenMacs.Contains(deviceMac) &&  !seenMacs.Contains(deviceMac) )
                 {
                     // The MAC must stay at the start of the item text, because the Get, Cfg, Reset
                     // and Recover buttons take the first 17 characters as "XX:XX:XX:XX:XX:XX".
                     listBox_CANET410.Items.Add(deviceMac + "    " + deviceIP + "    " + deviceName + "     " + deviceType + "      " + deviceVersion);
-                    seenStrings.Add(deviceMac);
-                    seenStrings2.Add(deviceIP);
+                    seenMacs.Add(deviceMac);
+                    seenIps.Add(deviceIP);
                 }
             }
         }
@@ -417,18 +417,18 @@ namespace IxsaNor
                     tempDeviceMac = Encoding.Default.GetBytes(tempDeviceMac2);
                     tempDeviceMac2 = Encoding.UTF8.GetString(tempDeviceMac, 0, 17);
 
-                    string[] tempStride4;
-                    tempStride4 = tempDeviceMac2.Split(charSeparators);
+                    string[] macParts;
+                    macParts = tempDeviceMac2.Split(charSeparators);
 
                     sendBuffer[12] = 0;
                     sendBuffer[13] = 7;
                     sendBuffer[14] = COMMAND_GET;
-                    sendBuffer[15] = (byte)MyTool.HexStringToUint(tempStride4[0]);
-                    sendBuffer[16] = (byte)MyTool.HexStringToUint(tempStride4[1]);
-                    sendBuffer[17] = (byte)MyTool.HexStringToUint(tempStride4[2]);
-                    sendBuffer[18] = (byte)MyTool.HexStringToUint(tempStride4[3]);
-                    sendBuffer[19] = (byte)MyTool.HexStringToUint(tempStride4[4]);
-                    sendBuffer[20] = (byte)MyTool.HexStringToUint(tempStride4[5]);
+                    sendBuffer[15] = (byte)MyTool.HexStringToUint(macParts[0]);
+                    sendBuffer[16] = (byte)MyTool.HexStringToUint(macParts[1]);
+                    sendBuffer[17] = (byte)MyTool.HexStringToUint(macParts[2]);
+                    sendBuffer[18] = (byte)MyTool.HexStringToUint(macParts[3]);
+                    sendBuffer[19] = (byte)MyTool.HexStringToUint(macParts[4]);
+                    sendBuffer[20] = (byte)MyTool.HexStringToUint(macParts[5]);
                     sendCount = 21;
                     sendFlag = 1;
                     receiveCount = 0;
@@ -483,16 +483,16 @@ namespace IxsaNor
                     tempDeviceMac = Encoding.Default.GetBytes(tempDeviceMac2);
                     tempDeviceMac2 = Encoding.UTF8.GetString(tempDeviceMac, 0, 17);
 
-                    string[] tempStride4;
-                    tempStride4 = tempDeviceMac2.Split(charSeparators);
+                    string[] macParts;
+                    macParts = tempDeviceMac2.Split(charSeparators);
 
                     sendBuffer[14] = COMMAND_CFG;
-                    sendBuffer[15] = (byte)MyTool.HexStringToUint(tempStride4[0]);
-                    sendBuffer[16] = (byte)MyTool.HexStringToUint(tempStride4[1]);
-                    sendBuffer[17] = (byte)MyTool.HexStringToUint(tempStride4[2]);
-                    sendBuffer[18] = (byte)MyTool.HexStringToUint(tempStride4[3]);
-                    sendBuffer[19] = (byte)MyTool.HexStringToUint(tempStride4[4]);
-                    sendBuffer[20] = (byte)MyTool.HexStringToUint(tempStride4[5]);
+                    sendBuffer[15] = (byte)MyTool.HexStringToUint(macParts[0]);
+                    sendBuffer[16] = (byte)MyTool.HexStringToUint(macParts[1]);
+                    sendBuffer[17] = (byte)MyTool.HexStringToUint(macParts[2]);
+                    sendBuffer[18] = (byte)MyTool.HexStringToUint(macParts[3]);
+                    sendBuffer[19] = (byte)MyTool.HexStringToUint(macParts[4]);
+                    sendBuffer[20] = (byte)MyTool.HexStringToUint(macParts[5]);
 
                     // The configuration is written from offset 21, after the MAC. The return value
                     // is used as the total frame size. A field that the record refuses sends nothing.
@@ -563,18 +563,18 @@ namespace IxsaNor
                     tempDeviceMac = Encoding.Default.GetBytes(tempDeviceMac2);
                     tempDeviceMac2 = Encoding.UTF8.GetString(tempDeviceMac, 0, 17);
 
-                    string[] tempStride4;
-                    tempStride4 = tempDeviceMac2.Split(charSeparators);
+                    string[] macParts;
+                    macParts = tempDeviceMac2.Split(charSeparators);
 
                     sendBuffer[12] = 0;
                     sendBuffer[13] = 7;
                     sendBuffer[14] = COMMAND_RESET;
-                    sendBuffer[15] = (byte)MyTool.HexStringToUint(tempStride4[0]);
-                    sendBuffer[16] = (byte)MyTool.HexStringToUint(tempStride4[1]);
-                    sendBuffer[17] = (byte)MyTool.HexStringToUint(tempStride4[2]);
-                    sendBuffer[18] = (byte)MyTool.HexStringToUint(tempStride4[3]);
-                    sendBuffer[19] = (byte)MyTool.HexStringToUint(tempStride4[4]);
-                    sendBuffer[20] = (byte)MyTool.HexStringToUint(tempStride4[5]);
+                    sendBuffer[15] = (byte)MyTool.HexStringToUint(macParts[0]);
+                    sendBuffer[16] = (byte)MyTool.HexStringToUint(macParts[1]);
+                    sendBuffer[17] = (byte)MyTool.HexStringToUint(macParts[2]);
+                    sendBuffer[18] = (byte)MyTool.HexStringToUint(macParts[3]);
+                    sendBuffer[19] = (byte)MyTool.HexStringToUint(macParts[4]);
+                    sendBuffer[20] = (byte)MyTool.HexStringToUint(macParts[5]);
                     sendCount = 21;
                     sendFlag = 1;
                     receiveCount = 0;
@@ -625,18 +625,18 @@ namespace IxsaNor
                     tempDeviceMac = Encoding.Default.GetBytes(tempDeviceMac2);
                     tempDeviceMac2 = Encoding.UTF8.GetString(tempDeviceMac, 0, 17);
 
-                    string[] tempStride4;
-                    tempStride4 = tempDeviceMac2.Split(charSeparators);
+                    string[] macParts;
+                    macParts = tempDeviceMac2.Split(charSeparators);
 
                     sendBuffer[12] = 0;
                     sendBuffer[13] = 7;
                     sendBuffer[14] = COMMAND_RECOVER;
-                    sendBuffer[15] = (byte)MyTool.HexStringToUint(tempStride4[0]);
-                    sendBuffer[16] = (byte)MyTool.HexStringToUint(tempStride4[1]);
-                    sendBuffer[17] = (byte)MyTool.HexStringToUint(tempStride4[2]);
-                    sendBuffer[18] = (byte)MyTool.HexStringToUint(tempStride4[3]);
-                    sendBuffer[19] = (byte)MyTool.HexStringToUint(tempStride4[4]);
-                    sendBuffer[20] = (byte)MyTool.HexStringToUint(tempStride4[5]);
+                    sendBuffer[15] = (byte)MyTool.HexStringToUint(macParts[0]);
+                    sendBuffer[16] = (byte)MyTool.HexStringToUint(macParts[1]);
+                    sendBuffer[17] = (byte)MyTool.HexStringToUint(macParts[2]);
+                    sendBuffer[18] = (byte)MyTool.HexStringToUint(macParts[3]);
+                    sendBuffer[19] = (byte)MyTool.HexStringToUint(macParts[4]);
+                    sendBuffer[20] = (byte)MyTool.HexStringToUint(macParts[5]);
                     sendCount = 21;
                     sendFlag = 1;
                     receiveCount = 0;
