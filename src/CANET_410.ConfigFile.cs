@@ -117,12 +117,12 @@ namespace IxsaNor
                     br.Close();
                     return;
                 }
-                byte s1 = br.ReadByte();
-                byte s2 = br.ReadByte();
+                byte sizeHigh = br.ReadByte();
+                byte sizeLow = br.ReadByte();
                 // The first two bytes of the file hold its total length, high byte first, the same
                 // way the save handler writes it. For example 0x04, 0xD2 gives 4 * 256 + 210 =
                 // 1234.
-                int size = (int)s1 * 256 + s2;
+                int size = sizeHigh * 256 + sizeLow;
                 try
                 {
                     // The count excludes the two length bytes already read. Payload lands at

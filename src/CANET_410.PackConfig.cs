@@ -18,7 +18,7 @@ namespace IxsaNor
         {
             int index = offset;
             // The leading byte is always 0x01, ahead of every settings field.
-            sendBuffer[index++] = System.Convert.ToByte(0x01);
+            sendBuffer[index++] = 0x01;
             // SelectedIndex is -1 when nothing is chosen, and casting that to byte sends 0xFF. The
             // same applies to every combo box value packed in this method.
             sendBuffer[index++] = (byte)comboBox_CANET410IpType.SelectedIndex;
@@ -41,23 +41,23 @@ namespace IxsaNor
             // (little-endian on x86). This field is therefore 4 bytes wide. The wired IP type is 1
             // byte and the Wi-Fi IP type is 2 bytes. Changing any of these widths moves every
             // later field.
-            byte[] iPAddressWIFIType = BitConverter.GetBytes(comboBox_CANET410WIFIType.SelectedIndex);
-            Array.Copy(iPAddressWIFIType, 0, sendBuffer, index, iPAddressWIFIType.Length);
-            index += iPAddressWIFIType.Length;
-            string temp_ICANNWIFISSID = textBox_CANET410WIFISSID.Text.Trim();
+            byte[] wifiTypeBytes = BitConverter.GetBytes(comboBox_CANET410WIFIType.SelectedIndex);
+            Array.Copy(wifiTypeBytes, 0, sendBuffer, index, wifiTypeBytes.Length);
+            index += wifiTypeBytes.Length;
+            string wifiSsid = textBox_CANET410WIFISSID.Text.Trim();
             // SSID, password and domain names each get a fixed 64-byte slot. Shorter text is
             // zero-padded. Longer text is cut at 64 bytes. Text of exactly 64 or more bytes leaves
             // no zero byte at the end of the slot. Encoding.ASCII turns non-ASCII characters into
             // '?', so each character takes exactly one byte.
             byte[] sSIDBytes = new byte[64];
                 // An empty box gives a slot of 64 zero bytes.
-                byte[] source = Encoding.ASCII.GetBytes(temp_ICANNWIFISSID);
+                byte[] source = Encoding.ASCII.GetBytes(wifiSsid);
                 Array.Copy(source, sSIDBytes, Math.Min(source.Length, sSIDBytes.Length));
             Array.Copy(sSIDBytes, 0, sendBuffer, index, sSIDBytes.Length);
             index += sSIDBytes.Length;
-            string temp_ICANNWIFIPassWd = textBox_CANET410WIFIPassWd.Text.Trim();
+            string wifiPassWd = textBox_CANET410WIFIPassWd.Text.Trim();
             byte[] passwordWIFIBytes = new byte[64];
-                byte[] source2 = Encoding.ASCII.GetBytes(temp_ICANNWIFIPassWd);
+                byte[] source2 = Encoding.ASCII.GetBytes(wifiPassWd);
                 Array.Copy(source2, passwordWIFIBytes, Math.Min(source2.Length, passwordWIFIBytes.Length));
             Array.Copy(passwordWIFIBytes, 0, sendBuffer, index, passwordWIFIBytes.Length);
             index += passwordWIFIBytes.Length;
