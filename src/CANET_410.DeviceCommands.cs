@@ -111,9 +111,9 @@ namespace IxsaNor
                 // The message calls 10006 the port taken by the tool's own configuration traffic,
                 // so no channel may use it. The method returns here, so the duplicate checks are
                 // not run after a reset.
-                if (port1 == 10006)
+                if (port1 == SEND_PORT)
                 {
-                    MessageBox.Show("端口" + ((UInt16)10006) + "已经被软件配置占用，请输入其他端口", "ERROR");
+                    MessageBox.Show("端口" + SEND_PORT + "已经被软件配置占用，请输入其他端口", "ERROR");
                     textBox_CANET410Chan1LPort.Text = "5001";
                     return;
                 }
@@ -176,9 +176,9 @@ namespace IxsaNor
                 UInt16.TryParse(textBox_CANET410Chan3LPort.Text.Trim(), out port3);
                 UInt16.TryParse(textBox_CANET410Chan4LPort.Text.Trim(), out port4);
 
-                if (port2 == 10006)
+                if (port2 == SEND_PORT)
                 {
-                    MessageBox.Show("端口" + ((UInt16)10006) + "已经被软件配置占用，请输入其他端口", "ERROR");
+                    MessageBox.Show("端口" + SEND_PORT + "已经被软件配置占用，请输入其他端口", "ERROR");
                     textBox_CANET410Chan2LPort.Text = "5002";
                     return;
                 }
@@ -231,9 +231,9 @@ namespace IxsaNor
                 }
                 UInt16.TryParse(textBox_CANET410Chan4LPort.Text.Trim(), out port4);
 
-                if (port3 == 10006)
+                if (port3 == SEND_PORT)
                 {
-                    MessageBox.Show("端口" + ((UInt16)10006) + "已经被软件配置占用，请输入其他端口", "ERROR");
+                    MessageBox.Show("端口" + SEND_PORT + "已经被软件配置占用，请输入其他端口", "ERROR");
                     textBox_CANET410Chan3LPort.Text = "5003";
                     return;
                 }
@@ -286,9 +286,9 @@ namespace IxsaNor
                     return;
                 }
 
-                if (port4 == 10006)
+                if (port4 == SEND_PORT)
                 {
-                    MessageBox.Show("端口" + ((UInt16)10006) + "已经被软件配置占用，请输入其他端口", "ERROR");
+                    MessageBox.Show("端口" + SEND_PORT + "已经被软件配置占用，请输入其他端口", "ERROR");
                     textBox_CANET410Chan4LPort.Text = "5004";
                     return;
                 }
@@ -330,14 +330,14 @@ namespace IxsaNor
             {
             int recieveStride;
             byte[] strideMessage = new byte[33];
-            HashSet<string> seenStrings = new HashSet<string>();
-            HashSet<string> seenStrings2 = new HashSet<string>();
+            HashSet<string> seenMacs = new HashSet<string>();
+            HashSet<string> seenIps = new HashSet<string>();
 
             // Byte 12-13 hold a big-endian length and byte 14 holds the command. Here the length
             // is 1, covering only the command byte 1.
             sendBuffer[12] = 0;
             sendBuffer[13] = 1;
-            sendBuffer[14] = 1;
+            sendBuffer[14] = COMMAND_SEARCH;
 
             // The send and receive flags are raised for a fixed one-second window and lowered
             // afterwards, so a reply that arrives after the delay is not collected.
@@ -385,13 +385,13 @@ namespace IxsaNor
                 string deviceVersion = strideMessage[32].ToString();
 
                 // A device that answers with several packets is listed once, keyed by its MAC.
-                if(!seenStrings.Contains(deviceMac) &&  !seenStrings.Contains(deviceMac) )
+                if(!seenMacs.Contains(deviceMac) &&  !seenMacs.Contains(deviceMac) )
                 {
                     // The MAC must stay at the start of the item text, because the Get, Cfg, Reset
                     // and Recover buttons take the first 17 characters as "XX:XX:XX:XX:XX:XX".
                     listBox_CANET410.Items.Add(deviceMac + "    " + deviceIP + "    " + deviceName + "     " + deviceType + "      " + deviceVersion);
-                    seenStrings.Add(deviceMac);
-                    seenStrings2.Add(deviceIP);
+                    seenMacs.Add(deviceMac);
+                    seenIps.Add(deviceIP);
                 }
             }
         }
@@ -417,18 +417,18 @@ namespace IxsaNor
                     tempDeviceMac = Encoding.Default.GetBytes(tempDeviceMac2);
                     tempDeviceMac2 = Encoding.UTF8.GetString(tempDeviceMac, 0, 17);
 
-                    string[] tempStride4;
-                    tempStride4 = tempDeviceMac2.Split(charSeparators);
+                    string[] macParts;
+                    macParts = tempDeviceMac2.Split(charSeparators);
 
                     sendBuffer[12] = 0;
                     sendBuffer[13] = 7;
-                    sendBuffer[14] = 5;
-                    sendBuffer[15] = (byte)MyTool.HexStringToUint(tempStride4[0]);
-                    sendBuffer[16] = (byte)MyTool.HexStringToUint(tempStride4[1]);
-                    sendBuffer[17] = (byte)MyTool.HexStringToUint(tempStride4[2]);
-                    sendBuffer[18] = (byte)MyTool.HexStringToUint(tempStride4[3]);
-                    sendBuffer[19] = (byte)MyTool.HexStringToUint(tempStride4[4]);
-                    sendBuffer[20] = (byte)MyTool.HexStringToUint(tempStride4[5]);
+                    sendBuffer[14] = COMMAND_GET;
+                    sendBuffer[15] = (byte)MyTool.HexStringToUint(macParts[0]);
+                    sendBuffer[16] = (byte)MyTool.HexStringToUint(macParts[1]);
+                    sendBuffer[17] = (byte)MyTool.HexStringToUint(macParts[2]);
+                    sendBuffer[18] = (byte)MyTool.HexStringToUint(macParts[3]);
+                    sendBuffer[19] = (byte)MyTool.HexStringToUint(macParts[4]);
+                    sendBuffer[20] = (byte)MyTool.HexStringToUint(macParts[5]);
                     sendCount = 21;
                     sendFlag = 1;
                     receiveCount = 0;
@@ -483,16 +483,16 @@ namespace IxsaNor
                     tempDeviceMac = Encoding.Default.GetBytes(tempDeviceMac2);
                     tempDeviceMac2 = Encoding.UTF8.GetString(tempDeviceMac, 0, 17);
 
-                    string[] tempStride4;
-                    tempStride4 = tempDeviceMac2.Split(charSeparators);
+                    string[] macParts;
+                    macParts = tempDeviceMac2.Split(charSeparators);
 
-                    sendBuffer[14] = 2;
-                    sendBuffer[15] = (byte)MyTool.HexStringToUint(tempStride4[0]);
-                    sendBuffer[16] = (byte)MyTool.HexStringToUint(tempStride4[1]);
-                    sendBuffer[17] = (byte)MyTool.HexStringToUint(tempStride4[2]);
-                    sendBuffer[18] = (byte)MyTool.HexStringToUint(tempStride4[3]);
-                    sendBuffer[19] = (byte)MyTool.HexStringToUint(tempStride4[4]);
-                    sendBuffer[20] = (byte)MyTool.HexStringToUint(tempStride4[5]);
+                    sendBuffer[14] = COMMAND_CFG;
+                    sendBuffer[15] = (byte)MyTool.HexStringToUint(macParts[0]);
+                    sendBuffer[16] = (byte)MyTool.HexStringToUint(macParts[1]);
+                    sendBuffer[17] = (byte)MyTool.HexStringToUint(macParts[2]);
+                    sendBuffer[18] = (byte)MyTool.HexStringToUint(macParts[3]);
+                    sendBuffer[19] = (byte)MyTool.HexStringToUint(macParts[4]);
+                    sendBuffer[20] = (byte)MyTool.HexStringToUint(macParts[5]);
 
                     // The configuration is written from offset 21, after the MAC. The return value
                     // is used as the total frame size. A field that the record refuses sends nothing.
@@ -563,18 +563,18 @@ namespace IxsaNor
                     tempDeviceMac = Encoding.Default.GetBytes(tempDeviceMac2);
                     tempDeviceMac2 = Encoding.UTF8.GetString(tempDeviceMac, 0, 17);
 
-                    string[] tempStride4;
-                    tempStride4 = tempDeviceMac2.Split(charSeparators);
+                    string[] macParts;
+                    macParts = tempDeviceMac2.Split(charSeparators);
 
                     sendBuffer[12] = 0;
                     sendBuffer[13] = 7;
-                    sendBuffer[14] = 3;
-                    sendBuffer[15] = (byte)MyTool.HexStringToUint(tempStride4[0]);
-                    sendBuffer[16] = (byte)MyTool.HexStringToUint(tempStride4[1]);
-                    sendBuffer[17] = (byte)MyTool.HexStringToUint(tempStride4[2]);
-                    sendBuffer[18] = (byte)MyTool.HexStringToUint(tempStride4[3]);
-                    sendBuffer[19] = (byte)MyTool.HexStringToUint(tempStride4[4]);
-                    sendBuffer[20] = (byte)MyTool.HexStringToUint(tempStride4[5]);
+                    sendBuffer[14] = COMMAND_RESET;
+                    sendBuffer[15] = (byte)MyTool.HexStringToUint(macParts[0]);
+                    sendBuffer[16] = (byte)MyTool.HexStringToUint(macParts[1]);
+                    sendBuffer[17] = (byte)MyTool.HexStringToUint(macParts[2]);
+                    sendBuffer[18] = (byte)MyTool.HexStringToUint(macParts[3]);
+                    sendBuffer[19] = (byte)MyTool.HexStringToUint(macParts[4]);
+                    sendBuffer[20] = (byte)MyTool.HexStringToUint(macParts[5]);
                     sendCount = 21;
                     sendFlag = 1;
                     receiveCount = 0;
@@ -625,18 +625,18 @@ namespace IxsaNor
                     tempDeviceMac = Encoding.Default.GetBytes(tempDeviceMac2);
                     tempDeviceMac2 = Encoding.UTF8.GetString(tempDeviceMac, 0, 17);
 
-                    string[] tempStride4;
-                    tempStride4 = tempDeviceMac2.Split(charSeparators);
+                    string[] macParts;
+                    macParts = tempDeviceMac2.Split(charSeparators);
 
                     sendBuffer[12] = 0;
                     sendBuffer[13] = 7;
-                    sendBuffer[14] = 4;
-                    sendBuffer[15] = (byte)MyTool.HexStringToUint(tempStride4[0]);
-                    sendBuffer[16] = (byte)MyTool.HexStringToUint(tempStride4[1]);
-                    sendBuffer[17] = (byte)MyTool.HexStringToUint(tempStride4[2]);
-                    sendBuffer[18] = (byte)MyTool.HexStringToUint(tempStride4[3]);
-                    sendBuffer[19] = (byte)MyTool.HexStringToUint(tempStride4[4]);
-                    sendBuffer[20] = (byte)MyTool.HexStringToUint(tempStride4[5]);
+                    sendBuffer[14] = COMMAND_RECOVER;
+                    sendBuffer[15] = (byte)MyTool.HexStringToUint(macParts[0]);
+                    sendBuffer[16] = (byte)MyTool.HexStringToUint(macParts[1]);
+                    sendBuffer[17] = (byte)MyTool.HexStringToUint(macParts[2]);
+                    sendBuffer[18] = (byte)MyTool.HexStringToUint(macParts[3]);
+                    sendBuffer[19] = (byte)MyTool.HexStringToUint(macParts[4]);
+                    sendBuffer[20] = (byte)MyTool.HexStringToUint(macParts[5]);
                     sendCount = 21;
                     sendFlag = 1;
                     receiveCount = 0;
