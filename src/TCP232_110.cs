@@ -297,7 +297,7 @@ namespace IxsaNor
 		void Button_TCP110SearchClick(object sender, EventArgs e)
 		{
 			sendBuffer[12] = 0x01;
-			sendBuffer[13] = 0x01;
+			sendBuffer[13] = COMMAND_SEARCH;
 			sendCount = 14;
             sendFlag = 1;
             receiveCount = 0;
@@ -767,7 +767,7 @@ namespace IxsaNor
 					string[] macStr1 = tarStr.Split(':');
 					
 					sendBuffer[12] = 0x00;
-					sendBuffer[13] = 0x07;
+					sendBuffer[13] = COMMAND_UPDATE;
 					sendBuffer[14] = (byte)MyTool.HexStringToUint(macStr1[0]);
 					sendBuffer[15] = (byte)MyTool.HexStringToUint(macStr1[1]);
 					sendBuffer[16] = (byte)MyTool.HexStringToUint(macStr1[2]);
