@@ -554,7 +554,7 @@ namespace IxsaNor
 			    byte[] r = System.Text.Encoding.Default.GetBytes(rname);
 			    for(int rnameCnt=0;rnameCnt<r.Length;rnameCnt++)
 			    {
-					sendBuffer[cfgBufferCnt++] = (byte)r[rnameCnt];		
+					sendBuffer[cfgBufferCnt++] = r[rnameCnt];		
 			    }
 			    sendBuffer[cfgBufferCnt++] = 0;
 			    cfgBufferCnt += (23-r.Length);
@@ -585,12 +585,12 @@ namespace IxsaNor
 			    byte[] h = System.Text.Encoding.Default.GetBytes(hname);
 			    for(int hnameCnt=0;hnameCnt<h.Length;hnameCnt++)
 			    {
-					sendBuffer[cfgBufferCnt++] = (byte)h[hnameCnt];		
+					sendBuffer[cfgBufferCnt++] = h[hnameCnt];		
 			    }
 			    sendBuffer[cfgBufferCnt++] = 0;
 			    cfgBufferCnt += (17-h.Length);
 			}
-			sendBuffer[cfgBufferCnt++] = (byte)Convert.ToByte(textBox_DevId.Text.Trim());	//device id
+			sendBuffer[cfgBufferCnt++] = Convert.ToByte(textBox_DevId.Text.Trim());	//device id
 			
 			if(textBox_Admin.Text.Trim()=="")
 			{
@@ -603,7 +603,7 @@ namespace IxsaNor
 			    byte[] w1 = System.Text.Encoding.Default.GetBytes(web1);
 			    for(int web1Cnt=0;web1Cnt<w1.Length;web1Cnt++)
 			    {
-					sendBuffer[cfgBufferCnt++] = (byte)w1[web1Cnt];		
+					sendBuffer[cfgBufferCnt++] = w1[web1Cnt];		
 			    }
 			    sendBuffer[cfgBufferCnt++] = 0;
 			    cfgBufferCnt += (10-w1.Length);
@@ -619,7 +619,7 @@ namespace IxsaNor
 			    byte[] w2 = System.Text.Encoding.Default.GetBytes(web2);
 			    for(int web2Cnt=0;web2Cnt<w2.Length;web2Cnt++)
 			    {
-					sendBuffer[cfgBufferCnt++] = (byte)w2[web2Cnt];		
+					sendBuffer[cfgBufferCnt++] = w2[web2Cnt];		
 			    }
 			    sendBuffer[cfgBufferCnt++] = 0;
 			    cfgBufferCnt += (10-w2.Length);
