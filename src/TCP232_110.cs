@@ -599,14 +599,14 @@ namespace IxsaNor
 			}
 			else
 			{
-			    string web1 = textBox_Admin.Text.Trim();		//admin
-			    byte[] w1 = System.Text.Encoding.Default.GetBytes(web1);
-			    for(int web1Cnt=0;web1Cnt<w1.Length;web1Cnt++)
+			    string admin = textBox_Admin.Text.Trim();		//admin
+			    byte[] a = System.Text.Encoding.Default.GetBytes(admin);
+			    for(int adminCnt=0;adminCnt<a.Length;adminCnt++)
 			    {
-					sendBuffer[cfgBufferCnt++] = w1[web1Cnt];		
+					sendBuffer[cfgBufferCnt++] = a[adminCnt];		
 			    }
 			    sendBuffer[cfgBufferCnt++] = 0;
-			    cfgBufferCnt += (10-w1.Length);
+			    cfgBufferCnt += (10-a.Length);
 			}
 			if(textBox_Passwd.Text.Trim()=="")
 			{
@@ -615,14 +615,14 @@ namespace IxsaNor
 			}
 			else
 			{
-			    string web2 = textBox_Passwd.Text.Trim();		//passwd
-			    byte[] w2 = System.Text.Encoding.Default.GetBytes(web2);
-			    for(int web2Cnt=0;web2Cnt<w2.Length;web2Cnt++)
+			    string passwd = textBox_Passwd.Text.Trim();		//passwd
+			    byte[] p = System.Text.Encoding.Default.GetBytes(passwd);
+			    for(int passwdCnt=0;passwdCnt<p.Length;passwdCnt++)
 			    {
-					sendBuffer[cfgBufferCnt++] = w2[web2Cnt];		
+					sendBuffer[cfgBufferCnt++] = p[passwdCnt];		
 			    }
 			    sendBuffer[cfgBufferCnt++] = 0;
-			    cfgBufferCnt += (10-w2.Length);
+			    cfgBufferCnt += (10-p.Length);
 			}
 			
 
