@@ -645,7 +645,7 @@ namespace IxsaNor
 		//****************************************************************************
 		void refreshFormDisplay(int offset)
 		{
-			uint myuint=0;
+			uint value=0;
 			string myInfo="";
 			int readIndex = offset;
 			readIndex++;
@@ -664,9 +664,9 @@ namespace IxsaNor
 			
             comboBox_Mode.SelectedIndex = receiveBuffer[readIndex++];			//mode
             comboBox_RType.SelectedIndex = receiveBuffer[readIndex++];		//rip type
-            myuint = receiveBuffer[readIndex++];		
-            myuint |= (uint)(receiveBuffer[readIndex++]<<8);	
-            textBox_LPort.Text = myuint.ToString();		//lport
+            value = receiveBuffer[readIndex++];		
+            value |= (uint)(receiveBuffer[readIndex++]<<8);	
+            textBox_LPort.Text = value.ToString();		//lport
 			textBox_RIp.Text = MyTool.transIpToString(receiveBuffer,readIndex);		//rip
 			readIndex+=4;
 			myInfo = "";			//each text ends at its first NUL
@@ -688,14 +688,14 @@ namespace IxsaNor
 			readIndex+=4;
 			readIndex+=4;
 
-			myuint = receiveBuffer[readIndex++];	
-			myuint |= (uint)(receiveBuffer[readIndex++]<<8);
-			textBox_RPort.Text = myuint.ToString();
+			value = receiveBuffer[readIndex++];	
+			value |= (uint)(receiveBuffer[readIndex++]<<8);
+			textBox_RPort.Text = value.ToString();
 			readIndex+=2;
 
-			myuint = receiveBuffer[readIndex++];	
-			myuint |= (uint)(receiveBuffer[readIndex++]<<8);
-			textBox_HTime.Text = myuint.ToString();	//HTIME
+			value = receiveBuffer[readIndex++];	
+			value |= (uint)(receiveBuffer[readIndex++]<<8);
+			textBox_HTime.Text = value.ToString();	//HTIME
 			
 			myInfo = "";
 			for(int i=0;i<18;i++)
