@@ -646,7 +646,7 @@ namespace IxsaNor
 		void refreshFormDisplay(int offset)
 		{
 			uint value=0;
-			string myInfo="";
+			string text="";
 			int readIndex = offset;
 			readIndex++;
 			comboBox_DHCP.SelectedIndex = receiveBuffer[readIndex++];			//dhcp
@@ -669,17 +669,17 @@ namespace IxsaNor
             textBox_LPort.Text = value.ToString();		//lport
 			textBox_RIp.Text = MyTool.transIpToString(receiveBuffer,readIndex);		//rip
 			readIndex+=4;
-			myInfo = "";			//each text ends at its first NUL
+			text = "";			//each text ends at its first NUL
 			for(int i=0;i<24;i++)
 			{
-				if(receiveBuffer[readIndex++] != 0x00 && myInfo.Length == i)
+				if(receiveBuffer[readIndex++] != 0x00 && text.Length == i)
 				{
 					byte[] b = new byte[1];
     				b[0] = receiveBuffer[readIndex-1];
-					myInfo += System.Text.Encoding.Default.GetString(b);
+					text += System.Text.Encoding.Default.GetString(b);
 				}
 			}
-			textBox_RDomain.Text = myInfo;	//rname
+			textBox_RDomain.Text = text;	//rname
 			textBox_DNS1.Text = MyTool.transIpToString(receiveBuffer,readIndex);		//DNS1
 			readIndex+=4;
 			textBox_DNS2.Text = MyTool.transIpToString(receiveBuffer,readIndex);		//DNS2
@@ -697,43 +697,43 @@ namespace IxsaNor
 			value |= (uint)(receiveBuffer[readIndex++]<<8);
 			textBox_HTime.Text = value.ToString();	//HTIME
 			
-			myInfo = "";
+			text = "";
 			for(int i=0;i<18;i++)
 			{
-				if(receiveBuffer[readIndex++] != 0x00 && myInfo.Length == i)
+				if(receiveBuffer[readIndex++] != 0x00 && text.Length == i)
 				{
 					byte[] b = new byte[1];
     				b[0] = receiveBuffer[readIndex-1];
-					myInfo += System.Text.Encoding.Default.GetString(b);
+					text += System.Text.Encoding.Default.GetString(b);
 				}
 			}
-			textBox_HContent.Text = myInfo;//HNAME
+			textBox_HContent.Text = text;//HNAME
 			
 			textBox_DevId.Text = receiveBuffer[readIndex++].ToString();		//DEVICTID
 			
-			myInfo = "";
+			text = "";
 			for(int i=0;i<11;i++)
 			{
-				if(receiveBuffer[readIndex++] != 0x00 && myInfo.Length == i)
+				if(receiveBuffer[readIndex++] != 0x00 && text.Length == i)
 				{
 					byte[] b = new byte[1];
     				b[0] = receiveBuffer[readIndex-1];
-					myInfo += System.Text.Encoding.Default.GetString(b);
+					text += System.Text.Encoding.Default.GetString(b);
 				}
 			}
-			textBox_Admin.Text = myInfo;	//web_admin
+			textBox_Admin.Text = text;	//web_admin
 			
-			myInfo = "";
+			text = "";
 			for(int i=0;i<11;i++)
 			{
-				if(receiveBuffer[readIndex++] != 0x00 && myInfo.Length == i)
+				if(receiveBuffer[readIndex++] != 0x00 && text.Length == i)
 				{
 					byte[] b = new byte[1];
     				b[0] = receiveBuffer[readIndex-1];
-					myInfo += System.Text.Encoding.Default.GetString(b);
+					text += System.Text.Encoding.Default.GetString(b);
 				}
 			}
-			textBox_Passwd.Text = myInfo;	//web_passwd
+			textBox_Passwd.Text = text;	//web_passwd
 			readIndex+=11;
 			
 			readIndex+=2;
