@@ -152,8 +152,8 @@ namespace IxsaNor
 				if(sendFlag == 1) 
 				{
                     sendFlag = 0;
-						IPEndPoint ipLocal = new IPEndPoint(IPAddress.Broadcast,SEND_PORT);
-						udpSocket.SendTo(sendBuffer,sendCount,SocketFlags.None,ipLocal);
+						IPEndPoint remoteEP = new IPEndPoint(IPAddress.Broadcast,SEND_PORT);
+						udpSocket.SendTo(sendBuffer,sendCount,SocketFlags.None,remoteEP);
 				}
 			}
 		}
@@ -161,20 +161,20 @@ namespace IxsaNor
 		{
 			while(true)
 			{
-				EndPoint ipLocal = new IPEndPoint(IPAddress.Any,0);
+				EndPoint remoteEP = new IPEndPoint(IPAddress.Any,0);
 				byte[] recByte = new byte[65536];	
-				int receiveCount1 = udpSocket.ReceiveFrom(recByte,ref ipLocal);
+				int receiveLength = udpSocket.ReceiveFrom(recByte,ref remoteEP);
 				if(receiveFlag == 1)
 				{
 					receiveCount = 0;
-					for(int i=0;i<receiveCount1;i++)
+					for(int i=0;i<receiveLength;i++)
 					{
                         receiveBuffer[receiveCount++] = recByte[i];
 					}
 				}
 				else if(receiveFlag == 2)
 				{
-					for(int i=0;i<receiveCount1 && receiveCount<receiveBuffer.Length;i++)
+					for(int i=0;i<receiveLength && receiveCount<receiveBuffer.Length;i++)
 					{
                         receiveBuffer[receiveCount++] = recByte[i];
 					}
