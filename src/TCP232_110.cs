@@ -803,22 +803,22 @@ namespace IxsaNor
 	                    progressBar_TCP110Update.Value = 0;
 	                    progressBar_TCP110Update.Step = 1;
                     
-					    for(uint myIndex = 0; myIndex < endAddr/256; myIndex++)
+					    for(uint blockIndex = 0; blockIndex < endAddr/256; blockIndex++)
 					    {
 		                    progressBar_TCP110Update.PerformStep();
 					    	
 					    	for(int byteIndex=0;byteIndex<256;byteIndex++)
 					    	{
-								sendBuffer[24+byteIndex] = tempBuffer[myIndex*256 + byteIndex];
+								sendBuffer[24+byteIndex] = tempBuffer[blockIndex*256 + byteIndex];
 					    	}
-							if(myIndex == (endAddr/256-1))
+							if(blockIndex == (endAddr/256-1))
 							{
-								myIndex = 0xFFFFFFFF;
+								blockIndex = 0xFFFFFFFF;
 							}
-							sendBuffer[20] = Convert.ToByte((myIndex>>24)&0xFF);
-							sendBuffer[21] = Convert.ToByte((myIndex>>16)&0xFF);
-							sendBuffer[22] = Convert.ToByte((myIndex>>8)&0xFF);
-							sendBuffer[23] = Convert.ToByte((myIndex)&0xFF);
+							sendBuffer[20] = Convert.ToByte((blockIndex>>24)&0xFF);
+							sendBuffer[21] = Convert.ToByte((blockIndex>>16)&0xFF);
+							sendBuffer[22] = Convert.ToByte((blockIndex>>8)&0xFF);
+							sendBuffer[23] = Convert.ToByte((blockIndex)&0xFF);
 							int retry;
 					    	for(retry=0;retry<=3;retry++)
 					    	{
@@ -854,7 +854,7 @@ namespace IxsaNor
                                 MessageBox.Show("固件升级失败","FAILED");
                                 return;
 					    	}
-					    	if(myIndex == 0xFFFFFFFF)
+					    	if(blockIndex == 0xFFFFFFFF)
 					    	{
 	                            progressBar_TCP110Update.Visible = false;
                                 MessageBox.Show("固件升级成功","SUCCERR");
