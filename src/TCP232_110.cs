@@ -135,7 +135,7 @@ namespace IxsaNor
 			sendBuffer[8] = (byte)'9';
 			sendBuffer[9] = (byte)'9';
 			sendBuffer[10] = (byte)'9';
-			sendBuffer[11] = COMMAND_SEARCH;
+			sendBuffer[11] = 0x01;
 		}
 		
 		void createSendReceiveThread()
@@ -152,8 +152,8 @@ namespace IxsaNor
 				if(sendFlag == 1) 
 				{
                     sendFlag = 0;
-						IPEndPoint ipLocal = new IPEndPoint(IPAddress.Broadcast,SEND_PORT);
-						udpSocket.SendTo(sendBuffer,sendCount,SocketFlags.None,ipLocal);
+						IPEndPoint remoteEP = new IPEndPoint(IPAddress.Broadcast,SEND_PORT);
+						udpSocket.SendTo(sendBuffer,sendCount,SocketFlags.None,remoteEP);
 				}
 			}
 		}
@@ -161,20 +161,20 @@ namespace IxsaNor
 		{
 			while(true)
 			{
-				EndPoint ipLocal = new IPEndPoint(IPAddress.Any,0);
+				EndPoint remoteEP = new IPEndPoint(IPAddress.Any,0);
 				byte[] recByte = new byte[65536];	
-				int receiveCount1 = udpSocket.ReceiveFrom(recByte,ref ipLocal);
+				int receiveLength = udpSocket.ReceiveFrom(recByte,ref remoteEP);
 				if(receiveFlag == 1)
 				{
 					receiveCount = 0;
-					for(int i=0;i<receiveCount1;i++)
+					for(int i=0;i<receiveLength;i++)
 					{
                         receiveBuffer[receiveCount++] = recByte[i];
 					}
 				}
 				else if(receiveFlag == 2)
 				{
-					for(int i=0;i<receiveCount1 && receiveCount<receiveBuffer.Length;i++)
+					for(int i=0;i<receiveLength && receiveCount<receiveBuffer.Length;i++)
 					{
                         receiveBuffer[receiveCount++] = recByte[i];
 					}
@@ -297,7 +297,7 @@ namespace IxsaNor
 		void Button_TCP110SearchClick(object sender, EventArgs e)
 		{
 			sendBuffer[12] = 0x01;
-			sendBuffer[13] = 0x01;
+			sendBuffer[13] = COMMAND_SEARCH;
 			sendCount = 14;
             sendFlag = 1;
             receiveCount = 0;
@@ -554,7 +554,7 @@ namespace IxsaNor
 			    byte[] r = System.Text.Encoding.Default.GetBytes(rname);
 			    for(int rnameCnt=0;rnameCnt<r.Length;rnameCnt++)
 			    {
-					sendBuffer[cfgBufferCnt++] = (byte)r[rnameCnt];		
+					sendBuffer[cfgBufferCnt++] = r[rnameCnt];		
 			    }
 			    sendBuffer[cfgBufferCnt++] = 0;
 			    cfgBufferCnt += (23-r.Length);
@@ -585,12 +585,12 @@ namespace IxsaNor
 			    byte[] h = System.Text.Encoding.Default.GetBytes(hname);
 			    for(int hnameCnt=0;hnameCnt<h.Length;hnameCnt++)
 			    {
-					sendBuffer[cfgBufferCnt++] = (byte)h[hnameCnt];		
+					sendBuffer[cfgBufferCnt++] = h[hnameCnt];		
 			    }
 			    sendBuffer[cfgBufferCnt++] = 0;
 			    cfgBufferCnt += (17-h.Length);
 			}
-			sendBuffer[cfgBufferCnt++] = (byte)Convert.ToByte(textBox_DevId.Text.Trim());	//device id
+			sendBuffer[cfgBufferCnt++] = Convert.ToByte(textBox_DevId.Text.Trim());	//device id
 			
 			if(textBox_Admin.Text.Trim()=="")
 			{
@@ -599,14 +599,14 @@ namespace IxsaNor
 			}
 			else
 			{
-			    string web1 = textBox_Admin.Text.Trim();		//admin
-			    byte[] w1 = System.Text.Encoding.Default.GetBytes(web1);
-			    for(int web1Cnt=0;web1Cnt<w1.Length;web1Cnt++)
+			    string admin = textBox_Admin.Text.Trim();		//admin
+			    byte[] a = System.Text.Encoding.Default.GetBytes(admin);
+			    for(int adminCnt=0;adminCnt<a.Length;adminCnt++)
 			    {
-					sendBuffer[cfgBufferCnt++] = (byte)w1[web1Cnt];		
+					sendBuffer[cfgBufferCnt++] = a[adminCnt];		
 			    }
 			    sendBuffer[cfgBufferCnt++] = 0;
-			    cfgBufferCnt += (10-w1.Length);
+			    cfgBufferCnt += (10-a.Length);
 			}
 			if(textBox_Passwd.Text.Trim()=="")
 			{
@@ -615,14 +615,14 @@ namespace IxsaNor
 			}
 			else
 			{
-			    string web2 = textBox_Passwd.Text.Trim();		//passwd
-			    byte[] w2 = System.Text.Encoding.Default.GetBytes(web2);
-			    for(int web2Cnt=0;web2Cnt<w2.Length;web2Cnt++)
+			    string passwd = textBox_Passwd.Text.Trim();		//passwd
+			    byte[] p = System.Text.Encoding.Default.GetBytes(passwd);
+			    for(int passwdCnt=0;passwdCnt<p.Length;passwdCnt++)
 			    {
-					sendBuffer[cfgBufferCnt++] = (byte)w2[web2Cnt];		
+					sendBuffer[cfgBufferCnt++] = p[passwdCnt];		
 			    }
 			    sendBuffer[cfgBufferCnt++] = 0;
-			    cfgBufferCnt += (10-w2.Length);
+			    cfgBufferCnt += (10-p.Length);
 			}
 			
 
@@ -645,8 +645,8 @@ namespace IxsaNor
 		//****************************************************************************
 		void refreshFormDisplay(int offset)
 		{
-			uint myuint=0;
-			string myInfo="";
+			uint value=0;
+			string text="";
 			int readIndex = offset;
 			readIndex++;
 			comboBox_DHCP.SelectedIndex = receiveBuffer[readIndex++];			//dhcp
@@ -664,22 +664,22 @@ namespace IxsaNor
 			
             comboBox_Mode.SelectedIndex = receiveBuffer[readIndex++];			//mode
             comboBox_RType.SelectedIndex = receiveBuffer[readIndex++];		//rip type
-            myuint = receiveBuffer[readIndex++];		
-            myuint |= (uint)(receiveBuffer[readIndex++]<<8);	
-            textBox_LPort.Text = myuint.ToString();		//lport
+            value = receiveBuffer[readIndex++];		
+            value |= (uint)(receiveBuffer[readIndex++]<<8);	
+            textBox_LPort.Text = value.ToString();		//lport
 			textBox_RIp.Text = MyTool.transIpToString(receiveBuffer,readIndex);		//rip
 			readIndex+=4;
-			myInfo = "";			//each text ends at its first NUL
+			text = "";			//each text ends at its first NUL
 			for(int i=0;i<24;i++)
 			{
-				if(receiveBuffer[readIndex++] != 0x00 && myInfo.Length == i)
+				if(receiveBuffer[readIndex++] != 0x00 && text.Length == i)
 				{
 					byte[] b = new byte[1];
     				b[0] = receiveBuffer[readIndex-1];
-					myInfo += System.Text.Encoding.Default.GetString(b);
+					text += System.Text.Encoding.Default.GetString(b);
 				}
 			}
-			textBox_RDomain.Text = myInfo;	//rname
+			textBox_RDomain.Text = text;	//rname
 			textBox_DNS1.Text = MyTool.transIpToString(receiveBuffer,readIndex);		//DNS1
 			readIndex+=4;
 			textBox_DNS2.Text = MyTool.transIpToString(receiveBuffer,readIndex);		//DNS2
@@ -688,52 +688,52 @@ namespace IxsaNor
 			readIndex+=4;
 			readIndex+=4;
 
-			myuint = receiveBuffer[readIndex++];	
-			myuint |= (uint)(receiveBuffer[readIndex++]<<8);
-			textBox_RPort.Text = myuint.ToString();
+			value = receiveBuffer[readIndex++];	
+			value |= (uint)(receiveBuffer[readIndex++]<<8);
+			textBox_RPort.Text = value.ToString();
 			readIndex+=2;
 
-			myuint = receiveBuffer[readIndex++];	
-			myuint |= (uint)(receiveBuffer[readIndex++]<<8);
-			textBox_HTime.Text = myuint.ToString();	//HTIME
+			value = receiveBuffer[readIndex++];	
+			value |= (uint)(receiveBuffer[readIndex++]<<8);
+			textBox_HTime.Text = value.ToString();	//HTIME
 			
-			myInfo = "";
+			text = "";
 			for(int i=0;i<18;i++)
 			{
-				if(receiveBuffer[readIndex++] != 0x00 && myInfo.Length == i)
+				if(receiveBuffer[readIndex++] != 0x00 && text.Length == i)
 				{
 					byte[] b = new byte[1];
     				b[0] = receiveBuffer[readIndex-1];
-					myInfo += System.Text.Encoding.Default.GetString(b);
+					text += System.Text.Encoding.Default.GetString(b);
 				}
 			}
-			textBox_HContent.Text = myInfo;//HNAME
+			textBox_HContent.Text = text;//HNAME
 			
 			textBox_DevId.Text = receiveBuffer[readIndex++].ToString();		//DEVICTID
 			
-			myInfo = "";
+			text = "";
 			for(int i=0;i<11;i++)
 			{
-				if(receiveBuffer[readIndex++] != 0x00 && myInfo.Length == i)
+				if(receiveBuffer[readIndex++] != 0x00 && text.Length == i)
 				{
 					byte[] b = new byte[1];
     				b[0] = receiveBuffer[readIndex-1];
-					myInfo += System.Text.Encoding.Default.GetString(b);
+					text += System.Text.Encoding.Default.GetString(b);
 				}
 			}
-			textBox_Admin.Text = myInfo;	//web_admin
+			textBox_Admin.Text = text;	//web_admin
 			
-			myInfo = "";
+			text = "";
 			for(int i=0;i<11;i++)
 			{
-				if(receiveBuffer[readIndex++] != 0x00 && myInfo.Length == i)
+				if(receiveBuffer[readIndex++] != 0x00 && text.Length == i)
 				{
 					byte[] b = new byte[1];
     				b[0] = receiveBuffer[readIndex-1];
-					myInfo += System.Text.Encoding.Default.GetString(b);
+					text += System.Text.Encoding.Default.GetString(b);
 				}
 			}
-			textBox_Passwd.Text = myInfo;	//web_passwd
+			textBox_Passwd.Text = text;	//web_passwd
 			readIndex+=11;
 			
 			readIndex+=2;
@@ -767,7 +767,7 @@ namespace IxsaNor
 					string[] macStr1 = tarStr.Split(':');
 					
 					sendBuffer[12] = 0x00;
-					sendBuffer[13] = 0x07;
+					sendBuffer[13] = COMMAND_UPDATE;
 					sendBuffer[14] = (byte)MyTool.HexStringToUint(macStr1[0]);
 					sendBuffer[15] = (byte)MyTool.HexStringToUint(macStr1[1]);
 					sendBuffer[16] = (byte)MyTool.HexStringToUint(macStr1[2]);
@@ -803,22 +803,22 @@ namespace IxsaNor
 	                    progressBar_TCP110Update.Value = 0;
 	                    progressBar_TCP110Update.Step = 1;
                     
-					    for(uint myIndex = 0; myIndex < endAddr/256; myIndex++)
+					    for(uint blockIndex = 0; blockIndex < endAddr/256; blockIndex++)
 					    {
 		                    progressBar_TCP110Update.PerformStep();
 					    	
 					    	for(int byteIndex=0;byteIndex<256;byteIndex++)
 					    	{
-								sendBuffer[24+byteIndex] = tempBuffer[myIndex*256 + byteIndex];
+								sendBuffer[24+byteIndex] = tempBuffer[blockIndex*256 + byteIndex];
 					    	}
-							if(myIndex == (endAddr/256-1))
+							if(blockIndex == (endAddr/256-1))
 							{
-								myIndex = 0xFFFFFFFF;
+								blockIndex = 0xFFFFFFFF;
 							}
-							sendBuffer[20] = Convert.ToByte((myIndex>>24)&0xFF);
-							sendBuffer[21] = Convert.ToByte((myIndex>>16)&0xFF);
-							sendBuffer[22] = Convert.ToByte((myIndex>>8)&0xFF);
-							sendBuffer[23] = Convert.ToByte((myIndex)&0xFF);
+							sendBuffer[20] = Convert.ToByte((blockIndex>>24)&0xFF);
+							sendBuffer[21] = Convert.ToByte((blockIndex>>16)&0xFF);
+							sendBuffer[22] = Convert.ToByte((blockIndex>>8)&0xFF);
+							sendBuffer[23] = Convert.ToByte((blockIndex)&0xFF);
 							int retry;
 					    	for(retry=0;retry<=3;retry++)
 					    	{
@@ -854,7 +854,7 @@ namespace IxsaNor
                                 MessageBox.Show("固件升级失败","FAILED");
                                 return;
 					    	}
-					    	if(myIndex == 0xFFFFFFFF)
+					    	if(blockIndex == 0xFFFFFFFF)
 					    	{
 	                            progressBar_TCP110Update.Visible = false;
                                 MessageBox.Show("固件升级成功","SUCCERR");
