@@ -135,7 +135,7 @@ namespace IxsaNor
 			sendBuffer[8] = (byte)'9';
 			sendBuffer[9] = (byte)'9';
 			sendBuffer[10] = (byte)'9';
-			sendBuffer[11] = 0x01;
+			sendBuffer[11] = COMMAND_SEARCH;
 		}
 		
 		void createSendReceiveThread()
