@@ -62,12 +62,12 @@ namespace IxsaNor
 		private ListBox listBox_TCP232_110;
 		private Label label57;
 		private Label label58;
-		private Button button_CANET410Get;
+		private Button button_DeviceGet;
 		private Label label59;
-		private Button button_CANET410Recover;
-		private Button button_CANET410Search;
-		private Button button_CANET410Reset;
-		private Button button_CANET410Cfg;
+		private Button button_DeviceRecover;
+		private Button button_DeviceSearch;
+		private Button button_DeviceReset;
+		private Button button_DeviceCfg;
 		private TextBox textBox_Passwd;
 		private Label label21;
 		private TextBox textBox_Admin;
@@ -892,12 +892,12 @@ namespace IxsaNor
 			this.listBox_TCP232_110 = new ListBox();
 			this.label57 = new Label();
 			this.label58 = new Label();
-			this.button_CANET410Get = new Button();
+			this.button_DeviceGet = new Button();
 			this.label59 = new Label();
-			this.button_CANET410Recover = new Button();
-			this.button_CANET410Search = new Button();
-			this.button_CANET410Reset = new Button();
-			this.button_CANET410Cfg = new Button();
+			this.button_DeviceRecover = new Button();
+			this.button_DeviceSearch = new Button();
+			this.button_DeviceReset = new Button();
+			this.button_DeviceCfg = new Button();
 			this.groupBox1 = new GroupBox();
 			this.comboBox_UParity = new ComboBox();
 			this.comboBox_UStop = new ComboBox();
@@ -966,12 +966,12 @@ namespace IxsaNor
 			this.groupBox5.Controls.Add(this.listBox_TCP232_110);
 			this.groupBox5.Controls.Add(this.label57);
 			this.groupBox5.Controls.Add(this.label58);
-			this.groupBox5.Controls.Add(this.button_CANET410Get);
+			this.groupBox5.Controls.Add(this.button_DeviceGet);
 			this.groupBox5.Controls.Add(this.label59);
-			this.groupBox5.Controls.Add(this.button_CANET410Recover);
-			this.groupBox5.Controls.Add(this.button_CANET410Search);
-			this.groupBox5.Controls.Add(this.button_CANET410Reset);
-			this.groupBox5.Controls.Add(this.button_CANET410Cfg);
+			this.groupBox5.Controls.Add(this.button_DeviceRecover);
+			this.groupBox5.Controls.Add(this.button_DeviceSearch);
+			this.groupBox5.Controls.Add(this.button_DeviceReset);
+			this.groupBox5.Controls.Add(this.button_DeviceCfg);
 			this.groupBox5.Location = new Point(12, 345);
 			this.groupBox5.Name = "groupBox5";
 			this.groupBox5.Size = new Size(515, 220);
@@ -1098,16 +1098,16 @@ namespace IxsaNor
 			this.label58.TabIndex = 7;
 			this.label58.Text = "IP地址";
 			// 
-			// button_CANET410Get
+			// button_DeviceGet
 			// 
-			this.button_CANET410Get.AutoSize = true;
-			this.button_CANET410Get.Font = new Font("宋体", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
-			this.button_CANET410Get.Location = new Point(97, 489);
-			this.button_CANET410Get.Name = "button_CANET410Get";
-			this.button_CANET410Get.Size = new Size(114, 26);
-			this.button_CANET410Get.TabIndex = 11;
-			this.button_CANET410Get.Text = "获取设备参数";
-			this.button_CANET410Get.UseVisualStyleBackColor = true;
+			this.button_DeviceGet.AutoSize = true;
+			this.button_DeviceGet.Font = new Font("宋体", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
+			this.button_DeviceGet.Location = new Point(97, 489);
+			this.button_DeviceGet.Name = "button_DeviceGet";
+			this.button_DeviceGet.Size = new Size(114, 26);
+			this.button_DeviceGet.TabIndex = 11;
+			this.button_DeviceGet.Text = "获取设备参数";
+			this.button_DeviceGet.UseVisualStyleBackColor = true;
 			// 
 			// label59
 			// 
@@ -1119,49 +1119,49 @@ namespace IxsaNor
 			this.label59.TabIndex = 6;
 			this.label59.Text = "MAC地址";
 			// 
-			// button_CANET410Recover
+			// button_DeviceRecover
 			// 
-			this.button_CANET410Recover.AutoSize = true;
-			this.button_CANET410Recover.Font = new Font("宋体", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
-			this.button_CANET410Recover.Location = new Point(393, 489);
-			this.button_CANET410Recover.Name = "button_CANET410Recover";
-			this.button_CANET410Recover.Size = new Size(114, 26);
-			this.button_CANET410Recover.TabIndex = 10;
-			this.button_CANET410Recover.Text = "恢复出厂设置";
-			this.button_CANET410Recover.UseVisualStyleBackColor = true;
+			this.button_DeviceRecover.AutoSize = true;
+			this.button_DeviceRecover.Font = new Font("宋体", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
+			this.button_DeviceRecover.Location = new Point(393, 489);
+			this.button_DeviceRecover.Name = "button_DeviceRecover";
+			this.button_DeviceRecover.Size = new Size(114, 26);
+			this.button_DeviceRecover.TabIndex = 10;
+			this.button_DeviceRecover.Text = "恢复出厂设置";
+			this.button_DeviceRecover.UseVisualStyleBackColor = true;
 			// 
-			// button_CANET410Search
+			// button_DeviceSearch
 			// 
-			this.button_CANET410Search.AutoSize = true;
-			this.button_CANET410Search.Font = new Font("宋体", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
-			this.button_CANET410Search.Location = new Point(9, 488);
-			this.button_CANET410Search.Name = "button_CANET410Search";
-			this.button_CANET410Search.Size = new Size(82, 26);
-			this.button_CANET410Search.TabIndex = 7;
-			this.button_CANET410Search.Text = "搜索设备";
-			this.button_CANET410Search.UseVisualStyleBackColor = true;
+			this.button_DeviceSearch.AutoSize = true;
+			this.button_DeviceSearch.Font = new Font("宋体", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
+			this.button_DeviceSearch.Location = new Point(9, 488);
+			this.button_DeviceSearch.Name = "button_DeviceSearch";
+			this.button_DeviceSearch.Size = new Size(82, 26);
+			this.button_DeviceSearch.TabIndex = 7;
+			this.button_DeviceSearch.Text = "搜索设备";
+			this.button_DeviceSearch.UseVisualStyleBackColor = true;
 			// 
-			// button_CANET410Reset
+			// button_DeviceReset
 			// 
-			this.button_CANET410Reset.AutoSize = true;
-			this.button_CANET410Reset.Font = new Font("宋体", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
-			this.button_CANET410Reset.Location = new Point(305, 489);
-			this.button_CANET410Reset.Name = "button_CANET410Reset";
-			this.button_CANET410Reset.Size = new Size(82, 26);
-			this.button_CANET410Reset.TabIndex = 9;
-			this.button_CANET410Reset.Text = "重启设备";
-			this.button_CANET410Reset.UseVisualStyleBackColor = true;
+			this.button_DeviceReset.AutoSize = true;
+			this.button_DeviceReset.Font = new Font("宋体", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
+			this.button_DeviceReset.Location = new Point(305, 489);
+			this.button_DeviceReset.Name = "button_DeviceReset";
+			this.button_DeviceReset.Size = new Size(82, 26);
+			this.button_DeviceReset.TabIndex = 9;
+			this.button_DeviceReset.Text = "重启设备";
+			this.button_DeviceReset.UseVisualStyleBackColor = true;
 			// 
-			// button_CANET410Cfg
+			// button_DeviceCfg
 			// 
-			this.button_CANET410Cfg.AutoSize = true;
-			this.button_CANET410Cfg.Font = new Font("宋体", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
-			this.button_CANET410Cfg.Location = new Point(217, 489);
-			this.button_CANET410Cfg.Name = "button_CANET410Cfg";
-			this.button_CANET410Cfg.Size = new Size(82, 26);
-			this.button_CANET410Cfg.TabIndex = 8;
-			this.button_CANET410Cfg.Text = "配置设备";
-			this.button_CANET410Cfg.UseVisualStyleBackColor = true;
+			this.button_DeviceCfg.AutoSize = true;
+			this.button_DeviceCfg.Font = new Font("宋体", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
+			this.button_DeviceCfg.Location = new Point(217, 489);
+			this.button_DeviceCfg.Name = "button_DeviceCfg";
+			this.button_DeviceCfg.Size = new Size(82, 26);
+			this.button_DeviceCfg.TabIndex = 8;
+			this.button_DeviceCfg.Text = "配置设备";
+			this.button_DeviceCfg.UseVisualStyleBackColor = true;
 			// 
 			// groupBox1
 			// 
