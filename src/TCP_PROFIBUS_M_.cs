@@ -87,7 +87,6 @@ namespace IxsaNor
         //在界面加载出来GSD文件的硬件目录
         private void loadGSDList()
         {
-            UInt16 val;
 
             Int32 i;
 
@@ -242,8 +241,7 @@ namespace IxsaNor
                                 gsdFileList[index].valid = true;
                                 gsdFileList[index].vendor = vendor;
                                 gsdFileList[index].modle = modle;
-                                val = Convert.ToUInt16(ident, 16);
-                                gsdFileList[index].ident = val;
+                                gsdFileList[index].ident = Convert.ToUInt16(ident, 16);
                                 modules = modules.Replace(";", "");
                                 modules = modules.Replace(" ", "");
                                 modules = modules.Replace("0x", "");
@@ -1088,7 +1086,7 @@ namespace IxsaNor
             {
                 if (item1.Text != "从站列表")
                 {
-                    Byte[] slave = MyTool.ObjectToByteArray((GSD_File)(item1.Tag));
+                    Byte[] slave = MyTool.ObjectToByteArray(item1.Tag);
                     cfg[j++] = Convert.ToByte(slave.Length & 0xFF);
                     cfg[j++] = Convert.ToByte(slave.Length >> 8 & 0xFF);
                     for (Int32 i = 0; i < slave.Length; i++)
@@ -1133,9 +1131,9 @@ namespace IxsaNor
             if (openFileDialog_CfgFile.ShowDialog() == DialogResult.OK)
             {
                 BinaryReader bw = new BinaryReader(new FileStream(openFileDialog_CfgFile.FileName, FileMode.Open));
-                Byte lowb = bw.ReadByte();
-                Byte heightb = bw.ReadByte();
-                Int32 len = lowb + heightb * 256;
+                Byte lowByte = bw.ReadByte();
+                Byte highByte = bw.ReadByte();
+                Int32 len = lowByte + highByte * 256;
                 Byte[] cfg = new byte[65536];
                 try
                 {
