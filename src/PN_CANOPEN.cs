@@ -775,6 +775,31 @@ namespace IxsaNor
         }
 
         /// <summary>
+        /// The typed slave ID written back as a plain number, or null when the box was cancelled
+        /// (empty text), the ID is not a number from 0 to 255 (从站ID错误) or a slave other than
+        /// self already has it (从站ID重复).
+        /// </summary>
+        private string checkedSlaveId(string slaveId, TreeNode self)
+        {
+            byte id;
+            if (!byte.TryParse(slaveId, out id))
+            {
+                if (slaveId != "") MessageBox.Show("从站ID错误", "ERROR");
+                return null;
+            }
+            slaveId = id.ToString();
+            foreach (TreeNode tn in treeView_Slave.Nodes)         //判断此产品是否和已存在的重复
+            {
+                if (tn != self && slaveId == tn.Text)
+                {
+                    MessageBox.Show("从站ID重复", "ERROR");
+                    return null;
+                }
+            }
+            return slaveId;
+        }
+
+        /// <summary>
         /// Acts only when the right click landed on empty space, which left SelectedNode null. The
         /// parameter image holds 20 slaves, so a 21st is refused. A cancelled box (empty text)
         /// adds nothing, an ID that is not a number from 0 to 255 is refused, and a new ID is
@@ -789,21 +814,10 @@ namespace IxsaNor
                     MessageBox.Show("从站数量不能超过20", "ERROR");
                     return;
                 }
-                string slaveId = Interaction.InputBox("CANOPEN从站地址(1-127)", "添加CANOPEN从站", "1", -1, -1);
-                byte id;
-                if (!byte.TryParse(slaveId, out id))
+                string slaveId = checkedSlaveId(Interaction.InputBox("CANOPEN从站地址(1-127)", "添加CANOPEN从站", "1", -1, -1), null);
+                if (slaveId == null)
                 {
-                    if (slaveId != "") MessageBox.Show("从站ID错误", "ERROR");
                     return;
-                }
-                slaveId = id.ToString();
-                foreach (TreeNode tn in treeView_Slave.Nodes)         //判断此产品是否和已存在的重复
-                {
-                    if (slaveId == tn.Text)
-                    {
-                        MessageBox.Show("从站ID重复", "ERROR");
-                        return;
-                    }
                 }
                 TreeNode slaveTreeNode = new TreeNode();             //每次点击按钮新建一个树节点
                 // The text is the slave ID. transCurrWinToParm and transParmToWin parse it with
@@ -817,7 +831,7 @@ namespace IxsaNor
         /// <summary>
         /// Renames the slave node only. Its PDO and SDO children keep their settings and take the
         /// new ID on the next transCurrWinToParm, which reads slvId from the parent's text. The ID
-        /// is checked as in ToolStripMenuItem_AddSlaveClick, against the other slaves.
+        /// is checked by checkedSlaveId, against the other slaves.
         /// </summary>
         private void ToolStripMenuItem_ModifySlvClick(object sender, EventArgs e)
         {
@@ -826,23 +840,11 @@ namespace IxsaNor
             {
                 if (node.Parent == null && node.Index != 0)
                 {
-                    string slaveId = Interaction.InputBox("CANOPEN从站地址(1-127)", "修改CANOPEN从站地址", "1", -1, -1);
-                    byte id;
-                    if (!byte.TryParse(slaveId, out id))
+                    string slaveId = checkedSlaveId(Interaction.InputBox("CANOPEN从站地址(1-127)", "修改CANOPEN从站地址", "1", -1, -1), node);
+                    if (slaveId != null)
                     {
-                        if (slaveId != "") MessageBox.Show("从站ID错误", "ERROR");
-                        return;
+                        node.Text = slaveId;
                     }
-                    slaveId = id.ToString();
-                    foreach (TreeNode tn in treeView_Slave.Nodes)
-                    {
-                        if (tn != node && slaveId == tn.Text)
-                        {
-                            MessageBox.Show("从站ID重复", "ERROR");
-                            return;
-                        }
-                    }
-                    node.Text = slaveId;
                 }
             }
         }
